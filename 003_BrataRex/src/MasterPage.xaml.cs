@@ -1,0 +1,243 @@
+using System;
+using System.Windows;
+using System.Windows.Browser;
+using System.Windows.Controls;
+using System.Windows.Input;
+using System.Windows.Media;
+using BrataRex.Controls;
+using BrataRex.GARSARA_Svc;
+
+namespace BrataRex
+{
+    public partial class MasterPage : UserControl
+    {
+        public String MacAddress { get; set; }
+        ServiceSoapClient _garsaraSvc = new ServiceSoapClient();
+        
+        public MasterPage()
+        {
+            InitializeComponent();
+            InitWebService();
+            _networksView.RefreshNetworksClick += new MouseButtonEventHandler(_networksView_RefreshNetworksClick);
+            _networksView.LogoffClick += new MouseButtonEventHandler(_networksView_LogoffClick);
+
+        }
+
+        private void InitWebService()
+        {
+            _garsaraSvc.GetNetworksCompleted += new EventHandler<GetNetworksCompletedEventArgs>(_garsaraSvc_GetNetworksCompleted);
+            _garsaraSvc.CreateUserCompleted += new EventHandler<CreateUserCompletedEventArgs>(_garsaraSvc_CreateUserCompleted);
+            _garsaraSvc.JoinNetworkCompleted += new EventHandler<JoinNetworkCompletedEventArgs>(_garsaraSvc_JoinNetworkCompleted);
+            _garsaraSvc.ConvertUserImagesCompleted += new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(_garsaraSvc_ConvertUserImagesCompleted);
+        }
+
+        void _garsaraSvc_ConvertUserImagesCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                return;
+            }
+        }
+
+        void _garsaraSvc_JoinNetworkCompleted(object sender, JoinNetworkCompletedEventArgs e)
+        {
+            _networksView.IsEnabled = true;
+            
+            if (e.Error == null)
+            {
+                NetworkInfo ni = e.UserState as NetworkInfo;
+
+                ni.NetworkStatusMessage = e.message;
+                if (e.Result != null)
+                {
+                    ni.NetworkStatusMessage = "Building contact list...";
+
+                    _mainView.NetworkName = ni.NetworkName; // Display network name
+                    _mainView.NetworkDescription = ni.NetworkDescription; // Display network description
+                    _mainView.SetInformation(_garsaraSvc,                       //WCF service
+                                             _loginView.Username,           //Client username
+                                             _loginView.Password,           //Client password
+                                             ni.NetworkName,                //Network name
+                                             ni.NetworkPassword,            //Network password (if joining network)
+                                             MacAddress);                   //MAC address
+                    _mainTab.IsSelected = true;
+                }
+            }
+        }
+
+        void _garsaraSvc_CreateUserCompleted(object sender, CreateUserCompletedEventArgs e)
+        {
+        }
+
+        void _garsaraSvc_GetNetworksCompleted(object sender, GetNetworksCompletedEventArgs e)
+        {
+            _loginView.IsEnabled = true;
+            if (e.Error == null)
+            {
+                if (e.Result != null)
+                {
+                    
+                    if (_loginView.RememberLogin)
+                    {
+                        SetCookie("garsara_remember_login", "true");
+                        SetCookie("garsara_username", _loginView.Username);
+                        SetCookie("garsara_password", _loginView.Password);
+                    }
+
+                    _loginView.LoginMessage = e.message;
+
+                    foreach (GARSARANetwork networkInfo in e.Result)
+                    {
+                        NetworkInfo ni = new NetworkInfo();
+                        ni.NetworkName = networkInfo.NetworkName;
+                        ni.NetworkDescription = networkInfo.NetwordDescription;
+                        ni.NetworkCreator = networkInfo.NetworkCreatedBy;
+                        ni.NetworkMemberCount = networkInfo.NetworkMembersCount;
+
+                        Visibility vis;
+                        if( networkInfo.IsRequesterAMember || !networkInfo.IsPasswordProtected) //If requester is member or has no password (allow direct access)
+                        {
+                            ni.NetworkPasswordVisibility = ni.NetworkPasswordPromptVisibility = vis = Visibility.Collapsed;
+                            ni.NetworkColour = Color.FromArgb(255, 0, 255, 100); // pale green
+                        }
+                        else if (!networkInfo.IsRequesterAMember && !networkInfo.IsPasswordProtected)
+                        {
+                            ni.NetworkPasswordVisibility = ni.NetworkPasswordPromptVisibility = vis = Visibility.Collapsed;
+                            ni.NetworkColour = Colors.Yellow;
+                        }
+                        else // network is password prompted
+                        {
+                            ni.NetworkPasswordVisibility = ni.NetworkPasswordPromptVisibility = vis = Visibility.Visible;
+                            ni.NetworkColour = Colors.Red;
+                        }
+
+                        ni.EnterNetworkClick += new System.Windows.Input.MouseButtonEventHandler(ni_EnterNetworkClick);
+                        ni.PasswordKeyUp += new KeyEventHandler(ni_PasswordKeyUp);
+
+                        _networksView.AddNetwork(ni);
+                    }
+                    _networksView.Username = _loginView.Username;
+                    _networksTab.IsSelected = true;
+                }
+                else
+                {
+                    _loginView.LoginMessage = e.message;
+                    return;
+                }
+            }
+        }
+
+        void _networksView_LogoffClick(object sender, MouseButtonEventArgs e)
+        {
+            _loginView.LoginMessage = "Welcome to GARSARA";
+            _networksView.ClearNetworks();
+            _loginTab.IsSelected = true;
+        }
+
+        void _networksView_RefreshNetworksClick(object sender, MouseButtonEventArgs e)
+        {
+            RefreshNetworks();
+        }
+
+        void RefreshNetworks()
+        {
+            _networksView.ClearNetworks();
+            _garsaraSvc.GetNetworksAsync(_loginView.Username, _loginView.Password);
+        }
+
+        void ni_PasswordKeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.Key == Key.Enter)
+            {
+                NetworkInfo ni = ((sender as PasswordBox).Tag as NetworkInfo);
+                ni.NetworkStatusMessage = "Joining Network";
+                _networksView.IsEnabled = false;
+                _garsaraSvc.JoinNetworkAsync(_loginView.Username, _loginView.Password, ni.NetworkName, ni.NetworkPassword, MacAddress, ni);
+            }
+        }
+
+        void ni_EnterNetworkClick(object sender, MouseButtonEventArgs e)
+        {
+            NetworkInfo ni = ((sender as CategoryButton).Tag as NetworkInfo);
+            ni.NetworkStatusMessage = "Joining Network";
+            _networksView.IsEnabled = false;
+            _garsaraSvc.JoinNetworkAsync(_loginView.Username, _loginView.Password, ni.NetworkName, ni.NetworkPassword, MacAddress, ni);
+        }
+
+        private void _garsaraSvc_GetOnlineUserNamesCompleted(object sender, GetOnlineUserNamesCompletedEventArgs e)
+        {
+
+        }
+
+        
+        private void OnLoaded(object sender, RoutedEventArgs e)
+        {
+            MacAddress = "garsara_website" + DateTime.Now.ToString("yyMMdd:HHmmss");
+
+            HtmlPage.Window.Eval(string.Format("document.title=\"{0}\"", "GARSARA Beta"));
+            //Fill in the remembered login details if required
+            if (GetCookie("garsara_remember_login") != null && GetCookie("garsara_remember_login") == "true")
+            {
+                _loginView.RememberLogin = true;
+                _loginView.Username = GetCookie("garsara_username");
+                _loginView.Password = GetCookie("garsara_password");
+               
+            }
+           
+        }
+
+        private void OnLoginClick(object sender, MouseButtonEventArgs e)
+        {
+            _loginView.LoginMessage = "Logging in, please wait...";
+            _loginView.IsEnabled = false;
+            _loginView.ClearAnimations();
+            _garsaraSvc.GetNetworksAsync(_loginView.Username, _loginView.Password);
+        }
+
+        private void OnCreateAccountClick(object sender, MouseButtonEventArgs e)
+        {
+        }
+
+        private void OnKeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.Key == Key.Enter)
+            {
+                _loginView.LoginMessage = "Logging in, please wait...";
+                _loginView.IsEnabled = false;
+                _garsaraSvc.GetNetworksAsync(_loginView.Username, _loginView.Password);
+            }
+        }
+        //Sets a cookie with a 7 day expiry
+        private void SetCookie(string key, string value)
+        {
+            DateTime expiry = DateTime.Now + TimeSpan.FromDays(7);
+            string szCookie = key + "=" + value + 
+                              ";expires=" + expiry.ToString("R");
+            HtmlPage.Document.SetProperty("cookie", szCookie);
+        }
+        //Gets the value in a cookie by key
+        private String GetCookie(string key)
+        {
+            string buffer = HtmlPage.Document.Cookies;
+            string[] array1 = buffer.Split(new char[] { ';' });
+            foreach (string s in array1)
+            {
+                string[] array2 = s.Split(new char[] { '=' });
+                if(array2.Length == 2)
+                {
+                    if (array2[0].ToString().Trim() == key)
+                        return array2[1];
+                }
+            }
+            return null;
+        }
+        //Returns to network lobby
+        private void OnBackToLobby(object sender, MouseButtonEventArgs e)
+        {
+            _mainView.ShutDown();
+            _networksTab.IsSelected = true;
+            RefreshNetworks();
+        }
+        
+    }
+}
