@@ -6,6 +6,7 @@ using System.IO;
 using System.Windows.Controls;
 using System.Windows;
 using System.Windows.Media.Imaging;
+using FontStyle = System.Windows.FontStyle;
 
 namespace FenriTec
 {

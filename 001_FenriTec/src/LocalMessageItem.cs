@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Media;
 using System.Windows;
-using GARSARAServiceReference;
 using System.ServiceModel;
 using System.Windows.Controls;
 
