@@ -87,9 +87,10 @@ namespace FenriTec
                     catch { }
                 }
 
-                // Cancel is enabled again after the loop, so the user can still quit while the
-                // login is running.
-                _cancelBtn.IsEnabled = true;
+                // The panel holding Cancel is enabled again after the loop, so the user can still
+                // quit while the login is running; Login itself stays off until it completes.
+                ((UIElement)_cancelBtn.Parent).IsEnabled = true;
+                _loginBtn.IsEnabled = false;
 
                 //do login via background worker
                 BackgroundWorker bg = new BackgroundWorker();
@@ -121,6 +122,7 @@ namespace FenriTec
                 }
                 catch { }
             }
+            _loginBtn.IsEnabled = true;
             if (_cho.IsConnected)
             {
                 //show main window
@@ -139,6 +141,7 @@ namespace FenriTec
                     Properties.Settings.Default.LastLoginName = "";
                     Properties.Settings.Default.LastLoginPassword = "";
                 }
+                Properties.Settings.Default.Save();
                 // MainWindow is shown before this window closes, so under the default shutdown
                 // mode the application keeps running.
                 this.Close();

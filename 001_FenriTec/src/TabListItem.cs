@@ -238,11 +238,11 @@ namespace FenriTec
 
             if (Properties.Settings.Default.DisplayMessageTimeDelay)
             {                
-                // Estimated server time is local time plus the stored offset. A message stamped
-                // 250 ms before that estimate shows as "(-250ms)". The cast to int truncates any
-                // fractional milliseconds.
+                // Estimated server time is local time minus the stored offset (local minus server
+                // time at logon). A message stamped 250 ms before that estimate shows as
+                // "(-250ms)". The cast to int truncates any fractional milliseconds.
                 DateTime localTime = DateTime.Now;
-                DateTime serverTime = localTime + cho.ServerTimeOffset;
+                DateTime serverTime = localTime - cho.ServerTimeOffset;
                 TimeSpan timeDif = message.MessageDate - serverTime;
                 systemText1 += " (" + (int)(timeDif.TotalMilliseconds) + "ms) ";
             }
