@@ -12,7 +12,7 @@ namespace FenriTecV2 {
         private Color _myFontColour = Colors.Black;
         private FontFamily _myFontFamily = new FontFamily("Verdana");
         private FontWeight _myFontWeight = FontWeights.Normal;
-        private FontStyle _myFontStyle = FontStyles.Normal;
+        private System.Windows.FontStyle _myFontStyle = FontStyles.Normal;
         private double _myFontSize = 10;
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -30,7 +30,7 @@ namespace FenriTecV2 {
             }
         }
 
-        public FontStyle MyFontStyle {
+        public System.Windows.FontStyle MyFontStyle {
             get { return _myFontStyle; }
             set {
                 _myFontStyle = value;

@@ -5,164 +5,164 @@ namespace FenriTecV2.GARSARA_Svc {
     using System.ServiceModel;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://messaging-service.example/", ConfigurationName="GARSARA_Svc.ServiceSoap")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/", ConfigurationName="GARSARA_Svc.ServiceSoap")]
     public interface ServiceSoap {
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/CreateNetwork", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/CreateNetwork", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         FenriTecV2.GARSARA_Svc.CreateNetworkResponse CreateNetwork(FenriTecV2.GARSARA_Svc.CreateNetworkRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/CreateNetwork", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/CreateNetwork", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         System.IAsyncResult BeginCreateNetwork(FenriTecV2.GARSARA_Svc.CreateNetworkRequest request, System.AsyncCallback callback, object asyncState);
         
         FenriTecV2.GARSARA_Svc.CreateNetworkResponse EndCreateNetwork(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/GetNetworks", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetNetworks", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         FenriTecV2.GARSARA_Svc.GetNetworksResponse GetNetworks(FenriTecV2.GARSARA_Svc.GetNetworksRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/GetNetworks", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetNetworks", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         System.IAsyncResult BeginGetNetworks(FenriTecV2.GARSARA_Svc.GetNetworksRequest request, System.AsyncCallback callback, object asyncState);
         
         FenriTecV2.GARSARA_Svc.GetNetworksResponse EndGetNetworks(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/JoinNetwork", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/JoinNetwork", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         FenriTecV2.GARSARA_Svc.JoinNetworkResponse JoinNetwork(FenriTecV2.GARSARA_Svc.JoinNetworkRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/JoinNetwork", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/JoinNetwork", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         System.IAsyncResult BeginJoinNetwork(FenriTecV2.GARSARA_Svc.JoinNetworkRequest request, System.AsyncCallback callback, object asyncState);
         
         FenriTecV2.GARSARA_Svc.JoinNetworkResponse EndJoinNetwork(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/CreateUser", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/CreateUser", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         FenriTecV2.GARSARA_Svc.CreateUserResponse CreateUser(FenriTecV2.GARSARA_Svc.CreateUserRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/CreateUser", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/CreateUser", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         System.IAsyncResult BeginCreateUser(FenriTecV2.GARSARA_Svc.CreateUserRequest request, System.AsyncCallback callback, object asyncState);
         
         FenriTecV2.GARSARA_Svc.CreateUserResponse EndCreateUser(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/LogIn", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/LogIn", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         FenriTecV2.GARSARA_Svc.LogInResponse LogIn(FenriTecV2.GARSARA_Svc.LogInRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/LogIn", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/LogIn", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         System.IAsyncResult BeginLogIn(FenriTecV2.GARSARA_Svc.LogInRequest request, System.AsyncCallback callback, object asyncState);
         
         FenriTecV2.GARSARA_Svc.LogInResponse EndLogIn(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/LogOff", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/LogOff", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         FenriTecV2.GARSARA_Svc.LogOffResponse LogOff(FenriTecV2.GARSARA_Svc.LogOffRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/LogOff", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/LogOff", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         System.IAsyncResult BeginLogOff(FenriTecV2.GARSARA_Svc.LogOffRequest request, System.AsyncCallback callback, object asyncState);
         
         FenriTecV2.GARSARA_Svc.LogOffResponse EndLogOff(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/GetOnlineUserNames", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetOnlineUserNames", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         FenriTecV2.GARSARA_Svc.GetOnlineUserNamesResponse GetOnlineUserNames(FenriTecV2.GARSARA_Svc.GetOnlineUserNamesRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/GetOnlineUserNames", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetOnlineUserNames", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         System.IAsyncResult BeginGetOnlineUserNames(FenriTecV2.GARSARA_Svc.GetOnlineUserNamesRequest request, System.AsyncCallback callback, object asyncState);
         
         FenriTecV2.GARSARA_Svc.GetOnlineUserNamesResponse EndGetOnlineUserNames(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/SendMessage", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/SendMessage", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         FenriTecV2.GARSARA_Svc.SendMessageResponse SendMessage(FenriTecV2.GARSARA_Svc.SendMessageRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/SendMessage", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/SendMessage", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         System.IAsyncResult BeginSendMessage(FenriTecV2.GARSARA_Svc.SendMessageRequest request, System.AsyncCallback callback, object asyncState);
         
         FenriTecV2.GARSARA_Svc.SendMessageResponse EndSendMessage(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/RetrieveMessages", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/RetrieveMessages", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         FenriTecV2.GARSARA_Svc.RetrieveMessagesResponse RetrieveMessages(FenriTecV2.GARSARA_Svc.RetrieveMessagesRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/RetrieveMessages", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/RetrieveMessages", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         System.IAsyncResult BeginRetrieveMessages(FenriTecV2.GARSARA_Svc.RetrieveMessagesRequest request, System.AsyncCallback callback, object asyncState);
         
         FenriTecV2.GARSARA_Svc.RetrieveMessagesResponse EndRetrieveMessages(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/GetAllUserNames", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetAllUserNames", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         FenriTecV2.GARSARA_Svc.GetAllUserNamesResponse GetAllUserNames(FenriTecV2.GARSARA_Svc.GetAllUserNamesRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/GetAllUserNames", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetAllUserNames", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         System.IAsyncResult BeginGetAllUserNames(FenriTecV2.GARSARA_Svc.GetAllUserNamesRequest request, System.AsyncCallback callback, object asyncState);
         
         FenriTecV2.GARSARA_Svc.GetAllUserNamesResponse EndGetAllUserNames(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/GetUserOptions", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetUserOptions", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         FenriTecV2.GARSARA_Svc.GetUserOptionsResponse GetUserOptions(FenriTecV2.GARSARA_Svc.GetUserOptionsRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/GetUserOptions", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetUserOptions", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         System.IAsyncResult BeginGetUserOptions(FenriTecV2.GARSARA_Svc.GetUserOptionsRequest request, System.AsyncCallback callback, object asyncState);
         
         FenriTecV2.GARSARA_Svc.GetUserOptionsResponse EndGetUserOptions(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/GetAllUserOptions", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetAllUserOptions", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         FenriTecV2.GARSARA_Svc.GetAllUserOptionsResponse GetAllUserOptions(FenriTecV2.GARSARA_Svc.GetAllUserOptionsRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/GetAllUserOptions", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetAllUserOptions", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         System.IAsyncResult BeginGetAllUserOptions(FenriTecV2.GARSARA_Svc.GetAllUserOptionsRequest request, System.AsyncCallback callback, object asyncState);
         
         FenriTecV2.GARSARA_Svc.GetAllUserOptionsResponse EndGetAllUserOptions(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/GetServerTime", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetServerTime", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         System.DateTime GetServerTime();
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/GetServerTime", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetServerTime", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         System.IAsyncResult BeginGetServerTime(System.AsyncCallback callback, object asyncState);
         
         System.DateTime EndGetServerTime(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/GetUserImage", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetUserImage", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         FenriTecV2.GARSARA_Svc.GetUserImageResponse GetUserImage(FenriTecV2.GARSARA_Svc.GetUserImageRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/GetUserImage", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetUserImage", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         System.IAsyncResult BeginGetUserImage(FenriTecV2.GARSARA_Svc.GetUserImageRequest request, System.AsyncCallback callback, object asyncState);
         
         FenriTecV2.GARSARA_Svc.GetUserImageResponse EndGetUserImage(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/SetUserImage", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/SetUserImage", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         FenriTecV2.GARSARA_Svc.SetUserImageResponse SetUserImage(FenriTecV2.GARSARA_Svc.SetUserImageRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/SetUserImage", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/SetUserImage", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         System.IAsyncResult BeginSetUserImage(FenriTecV2.GARSARA_Svc.SetUserImageRequest request, System.AsyncCallback callback, object asyncState);
         
         FenriTecV2.GARSARA_Svc.SetUserImageResponse EndSetUserImage(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/SetUserOptions", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/SetUserOptions", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         FenriTecV2.GARSARA_Svc.SetUserOptionsResponse SetUserOptions(FenriTecV2.GARSARA_Svc.SetUserOptionsRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://messaging-service.example/SetUserOptions", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/SetUserOptions", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
         System.IAsyncResult BeginSetUserOptions(FenriTecV2.GARSARA_Svc.SetUserOptionsRequest request, System.AsyncCallback callback, object asyncState);
         
@@ -174,7 +174,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class CreateNetworkRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateNetwork", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateNetwork", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.CreateNetworkRequestBody Body;
         
         public CreateNetworkRequest() {
@@ -189,25 +189,25 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class CreateNetworkRequestBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public string userName;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string password;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=2)]
         public string networkName;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=3)]
         public string networkPassword;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=4)]
         public string macAddress;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=5)]
         public string networkDescription;
     }
     
@@ -216,7 +216,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class CreateNetworkResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateNetworkResponse", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateNetworkResponse", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.CreateNetworkResponseBody Body;
         
         public CreateNetworkResponse() {
@@ -231,13 +231,13 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class CreateNetworkResponseBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public bool CreateNetworkResult;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string message;
     }
     
@@ -246,7 +246,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetNetworksRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetNetworks", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetNetworks", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.GetNetworksRequestBody Body;
         
         public GetNetworksRequest() {
@@ -261,13 +261,13 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class GetNetworksRequestBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public string userName;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string password;
     }
     
@@ -276,7 +276,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetNetworksResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetNetworksResponse", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetNetworksResponse", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.GetNetworksResponseBody Body;
         
         public GetNetworksResponse() {
@@ -291,14 +291,14 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class GetNetworksResponseBody {
         
-        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("GARSARA-Network", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("GARSARANetwork", IsNullable=false)]
         public FenriTecV2.GARSARA_Svc.GARSARANetwork[] GetNetworksResult;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string message;
     }
     
@@ -306,17 +306,32 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class GARSARANetwork {
-
-        public string networkName;
         
-        public string networkPassword;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
+        public string NetworkName;
         
-        public string networkDescription;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
+        public string NetworkPassword;
         
-        [System.Xml.Serialization.XmlArrayItemAttribute("string", IsNullable=false)]
-        public string[] networkMembers;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=2)]
+        public string NetworkCreatedBy;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=3)]
+        public bool IsPasswordProtected;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=4)]
+        public string NetwordDescription;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=5)]
+        public System.DateTime NetworkCreationDate;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=6)]
+        public int NetworkMembersCount;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=7)]
+        public bool IsRequesterAMember;
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
@@ -324,7 +339,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class JoinNetworkRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="JoinNetwork", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="JoinNetwork", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.JoinNetworkRequestBody Body;
         
         public JoinNetworkRequest() {
@@ -339,22 +354,22 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class JoinNetworkRequestBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public string userName;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string password;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=2)]
         public string networkName;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=3)]
         public string networkPassword;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=4)]
         public string macAddress;
     }
     
@@ -363,7 +378,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class JoinNetworkResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="JoinNetworkResponse", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="JoinNetworkResponse", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.JoinNetworkResponseBody Body;
         
         public JoinNetworkResponse() {
@@ -378,13 +393,14 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class JoinNetworkResponseBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("string", IsNullable=false)]
         public FenriTecV2.GARSARA_Svc.ArrayOfString JoinNetworkResult;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string message;
     }
     
@@ -392,11 +408,8 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://messaging-service.example/")]
-    public partial class ArrayOfString {
-        
-        [System.Xml.Serialization.XmlElementAttribute("string", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string[] Items;
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class ArrayOfString : System.Collections.Generic.List<string> {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
@@ -404,7 +417,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class CreateUserRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateUser", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateUser", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.CreateUserRequestBody Body;
         
         public CreateUserRequest() {
@@ -419,19 +432,19 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class CreateUserRequestBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public string userName;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string password;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=2)]
         public string secureQ;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=3)]
         public string secureA;
     }
     
@@ -440,7 +453,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class CreateUserResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateUserResponse", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateUserResponse", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.CreateUserResponseBody Body;
         
         public CreateUserResponse() {
@@ -455,13 +468,13 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class CreateUserResponseBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public bool CreateUserResult;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string message;
     }
     
@@ -470,7 +483,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class LogInRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="LogIn", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LogIn", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.LogInRequestBody Body;
         
         public LogInRequest() {
@@ -485,16 +498,16 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class LogInRequestBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public string userName;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string password;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=2)]
         public string macAddress;
     }
     
@@ -503,7 +516,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class LogInResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="LogInResponse", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LogInResponse", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.LogInResponseBody Body;
         
         public LogInResponse() {
@@ -518,13 +531,13 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class LogInResponseBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public bool LogInResult;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string message;
     }
     
@@ -533,7 +546,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class LogOffRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="LogOff", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LogOff", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.LogOffRequestBody Body;
         
         public LogOffRequest() {
@@ -548,19 +561,19 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class LogOffRequestBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public string userName;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string password;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=2)]
         public string macAddress;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=3)]
         public string network;
     }
     
@@ -569,7 +582,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class LogOffResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="LogOffResponse", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LogOffResponse", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.LogOffResponseBody Body;
         
         public LogOffResponse() {
@@ -584,10 +597,10 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class LogOffResponseBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public bool LogOffResult;
     }
     
@@ -596,7 +609,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetOnlineUserNamesRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOnlineUserNames", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOnlineUserNames", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.GetOnlineUserNamesRequestBody Body;
         
         public GetOnlineUserNamesRequest() {
@@ -611,10 +624,10 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class GetOnlineUserNamesRequestBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public string network;
     }
     
@@ -622,32 +635,23 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class GARSARAMessage {
         
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public string ID { get; set; }
-
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
-        public string fromUser;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
+        public string SenderLogon;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
-        public string toUser;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
+        public string ReceiverLogon;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
-        public System.DateTime timestamp;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=2)]
+        public object Message;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
-        public string text;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=3)]
+        public FenriTecV2.GARSARA_Svc.MessageTypes MessageType;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
-        public string typeString;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
-        public byte[] imageData;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
-        public bool emergency;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=4)]
+        public System.DateTime TimeStamp;
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
@@ -655,7 +659,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetOnlineUserNamesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOnlineUserNamesResponse", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOnlineUserNamesResponse", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.GetOnlineUserNamesResponseBody Body;
         
         public GetOnlineUserNamesResponse() {
@@ -670,10 +674,11 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class GetOnlineUserNamesResponseBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("string", IsNullable=false)]
         public FenriTecV2.GARSARA_Svc.ArrayOfString GetOnlineUserNamesResult;
     }
     
@@ -682,7 +687,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SendMessageRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="SendMessage", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SendMessage", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.SendMessageRequestBody Body;
         
         public SendMessageRequest() {
@@ -697,19 +702,19 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class SendMessageRequestBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public FenriTecV2.GARSARA_Svc.GARSARAMessage message;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string userName;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=2)]
         public string password;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=3)]
         public string network;
     }
     
@@ -718,7 +723,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SendMessageResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="SendMessageResponse", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SendMessageResponse", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.SendMessageResponseBody Body;
         
         public SendMessageResponse() {
@@ -733,10 +738,10 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class SendMessageResponseBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public string statusMessage;
     }
     
@@ -745,7 +750,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class RetrieveMessagesRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="RetrieveMessages", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RetrieveMessages", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.RetrieveMessagesRequestBody Body;
         
         public RetrieveMessagesRequest() {
@@ -760,19 +765,19 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class RetrieveMessagesRequestBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public string userName;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string password;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=2)]
         public string network;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=3)]
         public string macAddress;
     }
     
@@ -781,7 +786,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class RetrieveMessagesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="RetrieveMessagesResponse", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RetrieveMessagesResponse", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.RetrieveMessagesResponseBody Body;
         
         public RetrieveMessagesResponse() {
@@ -796,17 +801,17 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class RetrieveMessagesResponseBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public bool RetrieveMessagesResult;
         
-        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         [System.Xml.Serialization.XmlArrayItemAttribute("GARSARAMessage", IsNullable=false)]
         public FenriTecV2.GARSARA_Svc.GARSARAMessage[] messages;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=2)]
         public string statusMessage;
     }
     
@@ -815,7 +820,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetAllUserNamesRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAllUserNames", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAllUserNames", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.GetAllUserNamesRequestBody Body;
         
         public GetAllUserNamesRequest() {
@@ -830,13 +835,13 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class GetAllUserNamesRequestBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public string userName;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string password;
     }
     
@@ -845,7 +850,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetAllUserNamesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAllUserNamesResponse", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAllUserNamesResponse", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.GetAllUserNamesResponseBody Body;
         
         public GetAllUserNamesResponse() {
@@ -860,13 +865,14 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class GetAllUserNamesResponseBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("string", IsNullable=false)]
         public FenriTecV2.GARSARA_Svc.ArrayOfString GetAllUserNamesResult;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string statusMessage;
     }
     
@@ -875,7 +881,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetUserOptionsRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetUserOptions", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetUserOptions", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.GetUserOptionsRequestBody Body;
         
         public GetUserOptionsRequest() {
@@ -890,16 +896,16 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class GetUserOptionsRequestBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public string userName;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string requesterUserName;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=2)]
         public string password;
     }
     
@@ -907,22 +913,53 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class UserOptions {
-
-        public string name;
         
-        public System.DateTime birthday;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
+        public string UserName;
         
-        public string visibility;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
+        public string DisplayName;
         
-        public bool showBirthday;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=2)]
+        public string UserStatus;
         
-        public bool showContact;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=3)]
+        public string UserFontFace;
         
-        public bool showActivity;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=4)]
+        public int FontColour;
         
-        public bool showLandmarks;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=5)]
+        public int FontColourR;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=6)]
+        public int FontColourG;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=7)]
+        public int FontColourB;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=8)]
+        public string Email;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=9)]
+        public int FontSize;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=10)]
+        public FenriTecV2.GARSARA_Svc.FontStyle FontStyle;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=11)]
+        public int FontStyleInt;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=12)]
+        public bool IsFontBold;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=13)]
+        public bool IsFontItalics;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=14)]
+        public bool IsFontUnderlined;
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
@@ -930,7 +967,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetUserOptionsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetUserOptionsResponse", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetUserOptionsResponse", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.GetUserOptionsResponseBody Body;
         
         public GetUserOptionsResponse() {
@@ -945,13 +982,13 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class GetUserOptionsResponseBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public FenriTecV2.GARSARA_Svc.UserOptions GetUserOptionsResult;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string statusMessage;
     }
     
@@ -960,7 +997,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetAllUserOptionsRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAllUserOptions", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAllUserOptions", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.GetAllUserOptionsRequestBody Body;
         
         public GetAllUserOptionsRequest() {
@@ -975,16 +1012,16 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class GetAllUserOptionsRequestBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public string userName;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string password;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=2)]
         public string networkName;
     }
     
@@ -993,7 +1030,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetAllUserOptionsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAllUserOptionsResponse", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAllUserOptionsResponse", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.GetAllUserOptionsResponseBody Body;
         
         public GetAllUserOptionsResponse() {
@@ -1008,14 +1045,14 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class GetAllUserOptionsResponseBody {
         
-        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         [System.Xml.Serialization.XmlArrayItemAttribute("UserOptions", IsNullable=false)]
         public FenriTecV2.GARSARA_Svc.UserOptions[] GetAllUserOptionsResult;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string statusMessage;
     }
     
@@ -1024,7 +1061,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetUserImageRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetUserImage", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetUserImage", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.GetUserImageRequestBody Body;
         
         public GetUserImageRequest() {
@@ -1039,16 +1076,16 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class GetUserImageRequestBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public string userName;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string requesterUserName;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=2)]
         public string password;
     }
     
@@ -1057,7 +1094,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetUserImageResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetUserImageResponse", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetUserImageResponse", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.GetUserImageResponseBody Body;
         
         public GetUserImageResponse() {
@@ -1072,13 +1109,13 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class GetUserImageResponseBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="base64Binary", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, DataType="base64Binary", Order=0)]
         public byte[] GetUserImageResult;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string statusMessage;
     }
     
@@ -1087,7 +1124,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SetUserImageRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetUserImage", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetUserImage", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.SetUserImageRequestBody Body;
         
         public SetUserImageRequest() {
@@ -1102,19 +1139,19 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class SetUserImageRequestBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public string userName;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string password;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=2)]
         public string currentNetwork;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="base64Binary", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, DataType="base64Binary", Order=3)]
         public byte[] image;
     }
     
@@ -1123,7 +1160,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SetUserImageResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetUserImageResponse", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetUserImageResponse", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.SetUserImageResponseBody Body;
         
         public SetUserImageResponse() {
@@ -1138,10 +1175,10 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class SetUserImageResponseBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public string statusMessage;
     }
     
@@ -1150,7 +1187,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SetUserOptionsRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetUserOptions", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetUserOptions", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.SetUserOptionsRequestBody Body;
         
         public SetUserOptionsRequest() {
@@ -1165,19 +1202,19 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class SetUserOptionsRequestBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public string username;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string password;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=2)]
         public string currentNetwork;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=3)]
         public FenriTecV2.GARSARA_Svc.UserOptions options;
     }
     
@@ -1186,7 +1223,7 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SetUserOptionsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetUserOptionsResponse", Namespace="http://messaging-service.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetUserOptionsResponse", Namespace="http://tempuri.org/", Order=0)]
         public FenriTecV2.GARSARA_Svc.SetUserOptionsResponseBody Body;
         
         public SetUserOptionsResponse() {
@@ -1201,10 +1238,10 @@ namespace FenriTecV2.GARSARA_Svc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://messaging-service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class SetUserOptionsResponseBody {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         public string statusMessage;
     }
     
@@ -2872,6 +2909,387 @@ namespace FenriTecV2.GARSARA_Svc {
                         password,
                         currentNetwork,
                         options}, this.onEndSetUserOptionsDelegate, this.onSetUserOptionsCompletedDelegate, userState);
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class CreateNetworkCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public CreateNetworkCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string message {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+        
+        public bool Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class GetNetworksCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetNetworksCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string message {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+        
+        public FenriTecV2.GARSARA_Svc.GARSARANetwork[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((FenriTecV2.GARSARA_Svc.GARSARANetwork[])(this.results[1]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class JoinNetworkCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public JoinNetworkCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string message {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+        
+        public FenriTecV2.GARSARA_Svc.ArrayOfString Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((FenriTecV2.GARSARA_Svc.ArrayOfString)(this.results[1]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class CreateUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public CreateUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string message {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+        
+        public bool Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class LogInCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public LogInCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string message {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+        
+        public bool Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class LogOffCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public LogOffCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class GetOnlineUserNamesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetOnlineUserNamesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public FenriTecV2.GARSARA_Svc.ArrayOfString Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((FenriTecV2.GARSARA_Svc.ArrayOfString)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class SendMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public SendMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class RetrieveMessagesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public RetrieveMessagesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public FenriTecV2.GARSARA_Svc.GARSARAMessage[] messages {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((FenriTecV2.GARSARA_Svc.GARSARAMessage[])(this.results[0]));
+            }
+        }
+        
+        public string statusMessage {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+        
+        public bool Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[2]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class GetAllUserNamesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetAllUserNamesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string statusMessage {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+        
+        public FenriTecV2.GARSARA_Svc.ArrayOfString Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((FenriTecV2.GARSARA_Svc.ArrayOfString)(this.results[1]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class GetUserOptionsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetUserOptionsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string statusMessage {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+        
+        public FenriTecV2.GARSARA_Svc.UserOptions Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((FenriTecV2.GARSARA_Svc.UserOptions)(this.results[1]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class GetAllUserOptionsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetAllUserOptionsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string statusMessage {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+        
+        public FenriTecV2.GARSARA_Svc.UserOptions[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((FenriTecV2.GARSARA_Svc.UserOptions[])(this.results[1]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class GetServerTimeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetServerTimeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.DateTime Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class GetUserImageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetUserImageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string statusMessage {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+        
+        public byte[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[1]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class SetUserImageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public SetUserImageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class SetUserOptionsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public SetUserOptionsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
         }
     }
 }
