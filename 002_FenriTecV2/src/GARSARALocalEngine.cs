@@ -493,7 +493,7 @@ namespace FenriTecV2
             {
                 if (e.UserState != null && (bool)e.UserState == false)
                 {
-                    _mainWindow.RetrieveMyProfileCompleted(true, "Could not retrieve profile");
+                    _mainWindow.RetrieveMyProfileCompleted(false, "Could not retrieve profile");
                 }
             }
         }
@@ -599,11 +599,11 @@ namespace FenriTecV2
                     // messages are checked by ValidateMessage.
                     _garsaraSvc.GetServerTimeAsync();
 
-                    _mainWindow.LoginCompleted(true, "Login successfull", false);
+                    _mainWindow.LoginCompleted(true, "Login successfull", (Boolean)temp[3]);
                 }
                 else
                 {
-                    _mainWindow.LoginCompleted(false, e.message, false);
+                    _mainWindow.LoginCompleted(false, e.message, (Boolean)temp[3]);
                 }
             }
             else
@@ -1292,6 +1292,7 @@ namespace FenriTecV2
                 }
                 else
                 {
+                    this.IsBusy = false;
                     _mainWindow.NetWorkJoinCompleted(false, "No such network", isReconnect);
                 }
             }
