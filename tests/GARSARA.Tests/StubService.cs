@@ -7,6 +7,10 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Configuration;
 using GarsaraServer;
+using Xunit;
+
+// Mono's WCF is not safe for hosts opened on several threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace GARSARA.Tests
 {
