@@ -43,7 +43,8 @@ namespace BrataRex
         {
             _networksView.IsEnabled = true;
             
-            if (e.Error == null)
+            // MainView rejoins after a lost connection without a NetworkInfo; that is its own.
+            if (e.Error == null && e.UserState is NetworkInfo)
             {
                 NetworkInfo ni = e.UserState as NetworkInfo;
 
@@ -67,6 +68,13 @@ namespace BrataRex
 
         void _garsaraSvc_CreateUserCompleted(object sender, CreateUserCompletedEventArgs e)
         {
+            _loginView.IsEnabled = true;
+            if (e.Error == null)
+            {
+                _loginView.LoginMessage = e.message;
+                if (e.Result)
+                    OnLoginClick(sender, null);
+            }
         }
 
         void _garsaraSvc_GetNetworksCompleted(object sender, GetNetworksCompletedEventArgs e)
@@ -196,6 +204,9 @@ namespace BrataRex
 
         private void OnCreateAccountClick(object sender, MouseButtonEventArgs e)
         {
+            _loginView.LoginMessage = "Creating your account, please wait...";
+            _loginView.IsEnabled = false;
+            _garsaraSvc.CreateUserAsync(_loginView.Username, _loginView.Password, "", "");
         }
 
         private void OnKeyUp(object sender, KeyEventArgs e)

@@ -8,14 +8,14 @@ namespace BrataRex.Classes
 {
     public static class HelperFunctions
     {
-        public static Color GetContactColour(BrataRex.GARSARA_Svc.UserOptions uo)
+        public static Color GetContactColour(this BrataRex.GARSARA_Svc.UserOptions uo)
         {
             return Color.FromArgb(255, (byte)uo.FontColourR,
                                         (byte)uo.FontColourG,
                                         (byte)uo.FontColourB);
         }
 
-        public static System.Windows.FontWeight GetFontWeight(BrataRex.GARSARA_Svc.UserOptions uo)
+        public static System.Windows.FontWeight GetFontWeight(this BrataRex.GARSARA_Svc.UserOptions uo)
         {
             if (uo.IsFontBold)
                 return System.Windows.FontWeights.Bold;
@@ -23,7 +23,7 @@ namespace BrataRex.Classes
                 return System.Windows.FontWeights.Normal;
         }
 
-        public static System.Windows.FontStyle GetFontStyle(BrataRex.GARSARA_Svc.UserOptions uo)
+        public static System.Windows.FontStyle GetFontStyle(this BrataRex.GARSARA_Svc.UserOptions uo)
         {
             if (uo.IsFontItalics)
                 return System.Windows.FontStyles.Italic;
@@ -31,7 +31,7 @@ namespace BrataRex.Classes
                 return System.Windows.FontStyles.Normal;
         }
 
-        public static string GetIntroString(BrataRex.GARSARA_Svc.UserOptions clientData)
+        public static string GetIntroString(this BrataRex.GARSARA_Svc.UserOptions clientData)
         {
             string retVal = clientData.DisplayName;
             if (clientData.DisplayName.Trim() == "")
@@ -52,7 +52,7 @@ namespace BrataRex.Classes
             return retVal;
         }
 
-        public static string GetCLToolTip(BrataRex.GARSARA_Svc.UserOptions clientData)
+        public static string GetCLToolTip(this BrataRex.GARSARA_Svc.UserOptions clientData)
         {
             string retVal = clientData.DisplayName;
 

@@ -19,12 +19,13 @@ namespace BrataRex.Views
 
         #region Events
         /// <summary>
-        /// These forward subscriptions straight to the header elements.
+        /// These forward subscriptions straight to the header elements. Giving up in the progress
+        /// panel returns to the lobby too.
         /// </summary>
         public event MouseButtonEventHandler BackToLobbyClick
         {
-            add { this._backToLobbyBtn.MouseLeftButtonDown += value; }
-            remove { this._backToLobbyBtn.MouseLeftButtonDown -= value; }
+            add { this._backToLobbyBtn.MouseLeftButtonDown += value; this._cancelButton.MouseLeftButtonDown += value; }
+            remove { this._backToLobbyBtn.MouseLeftButtonDown -= value; this._cancelButton.MouseLeftButtonDown -= value; }
         }
         public event MouseButtonEventHandler OptionsClick
         {
@@ -697,6 +698,8 @@ namespace BrataRex.Views
             this._currentNetworkTB.Text = "";
             this._chatTab.IsSelected = true;
             this._unreadTimer.Stop();
+            // A poll still under way will not report back once its handler is detached.
+            this._retrieveInProgress = false;
             System.Windows.Browser.HtmlPage.Window.Eval(String.Format("document.title=\"{0}\"", "GARSARA Beta"));
             _garsaraSvc.RetrieveMessagesCompleted -= new EventHandler<GARSARA_Svc.RetrieveMessagesCompletedEventArgs>(_garsaraSvc_RetrieveMessagesCompleted);
             _garsaraSvc.SendMessageCompleted -= new EventHandler<GARSARA_Svc.SendMessageCompletedEventArgs>(_garsaraSvc_SendMessageCompleted);
@@ -743,10 +746,18 @@ namespace BrataRex.Views
 
         void OnRetry(object sender, MouseButtonEventArgs e)
         {
+            _retyPanel.Visibility = Visibility.Collapsed;
+            _progressMessage.Text = "Retrieving contacts...";
+            this._garsaraSvc.GetAllUserOptionsAsync(_username, _password, _networkName, false);
         }
 
+        /// <summary>
+        /// The BackToLobbyClick subscribers take the user back to the lobby.
+        /// </summary>
         void OnCancel(object sender, MouseButtonEventArgs e)
         {
+            _retyPanel.Visibility = Visibility.Collapsed;
+            _progressPanel.Visibility = Visibility.Collapsed;
         }
 
         /// <summary>
