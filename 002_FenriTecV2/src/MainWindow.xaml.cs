@@ -224,7 +224,9 @@ namespace FenriTecV2
                 _statusText.Text = message;
                 return;
             }
+            // The profile comes as a new contact object, whose picture is fetched again.
             MyContactObjectChanged();
+            _engine.GetUserImage(_engine.MyUsername);
             UserOptions options = _engine.MyContactObject.ContactUserOptions;
             _displayNameTb.Text = options.DisplayName;
             _statusTb.Text = options.UserStatus;
