@@ -223,7 +223,7 @@ namespace GarsaraServer
         {
             using (InstalledFontCollection fonts = new InstalledFontCollection())
             {
-                return fonts.Families.Select(f => f.Name).ToArray();
+                return fonts.Families.Select(f => f.Name).Distinct().ToArray();
             }
         }
 
