@@ -96,10 +96,29 @@ namespace GarsaraServer
             return account;
         }
 
-        public void SetOptions(Account account, UserOptions options)
+        /// <summary>Sets the picture of the account whose credentials are right; null when they are wrong.</summary>
+        public Account SetImage(string userName, string password, byte[] image, out string statusMessage)
         {
+            Account account = Check(userName, password);
+            statusMessage = account == null ? BadLogin : "Success";
+            if (account != null)
+                account.Image = image;
+            return account;
+        }
+
+        /// <summary>Sets the options of the account whose credentials are right; null when they are wrong or missing.</summary>
+        public Account SetOptions(string userName, string password, UserOptions options, out string statusMessage)
+        {
+            Account account = Check(userName, password);
+            if (account == null || options == null)
+            {
+                statusMessage = account == null ? BadLogin : "No options given.";
+                return null;
+            }
             options.UserName = account.UserName;
             account.Options = options;
+            statusMessage = "Success";
+            return account;
         }
 
         /// <summary>Stamps a message with the service's clock.</summary>

@@ -183,14 +183,7 @@ namespace GarsaraServer
         {
             lock (_accounts.Sync)
             {
-                Account account = _accounts.Check(userName, password);
-                if (account == null)
-                {
-                    statusMessage = Accounts.BadLogin;
-                    return;
-                }
-                account.Image = image;
-                statusMessage = "Success";
+                _accounts.SetImage(userName, password, image, out statusMessage);
             }
         }
 
@@ -198,16 +191,10 @@ namespace GarsaraServer
         {
             lock (_accounts.Sync)
             {
-                Account account = _accounts.Check(username, password);
-                if (account == null || options == null)
-                {
-                    statusMessage = account == null ? Accounts.BadLogin : "No options given.";
-                    return;
-                }
-                _accounts.SetOptions(account, options);
+                Account account = _accounts.SetOptions(username, password, options, out statusMessage);
                 string key = Accounts.Key(username);
-                Post(Accounts.Notice(MessageTypes.USER_CHANGED_INFO, account.UserName, null, "Changed options"), _online.Keys.Where(k => k != key));
-                statusMessage = "Success";
+                if (account != null)
+                    Post(Accounts.Notice(MessageTypes.USER_CHANGED_INFO, account.UserName, null, "Changed options"), _online.Keys.Where(k => k != key));
             }
         }
 

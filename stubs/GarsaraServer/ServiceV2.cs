@@ -239,15 +239,9 @@ namespace GarsaraServer
         {
             lock (_accounts.Sync)
             {
-                Account account = _accounts.Check(userName, password);
-                if (account == null)
-                {
-                    statusMessage = Accounts.BadLogin;
-                    return;
-                }
-                account.Image = image;
-                Announce(account, MessageTypes.USER_CHANGED_IMAGE, currentNetwork);
-                statusMessage = "Success";
+                Account account = _accounts.SetImage(userName, password, image, out statusMessage);
+                if (account != null)
+                    Announce(account, MessageTypes.USER_CHANGED_IMAGE, currentNetwork);
             }
         }
 
@@ -255,15 +249,9 @@ namespace GarsaraServer
         {
             lock (_accounts.Sync)
             {
-                Account account = _accounts.Check(username, password);
-                if (account == null || options == null)
-                {
-                    statusMessage = account == null ? Accounts.BadLogin : "No options given.";
-                    return;
-                }
-                _accounts.SetOptions(account, options);
-                Announce(account, MessageTypes.USER_CHANGED_INFO, currentNetwork);
-                statusMessage = "Success";
+                Account account = _accounts.SetOptions(username, password, options, out statusMessage);
+                if (account != null)
+                    Announce(account, MessageTypes.USER_CHANGED_INFO, currentNetwork);
             }
         }
 
