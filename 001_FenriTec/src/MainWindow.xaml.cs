@@ -81,9 +81,7 @@ namespace FenriTec
             GARSARAMessage message = argument as GARSARAMessage;
             LocalMessageItem notice = new LocalMessageItem(DateTime.Now, "Your message could not be sent: " + message.Message,
                 Colors.Red, _cho.CurrentUserName, true, Colors.Red.ToString());
-            _mainTab.AddMessage(notice, ConnectionHandler);
-            if (!_mainTab.IsTabSelected)
-                _mainTab.FlashTabItem();
+            ReceiveMessage(_cho.CurrentUserName, notice, true);
         }
 
         public void SetConnectionStatus(object argument)
