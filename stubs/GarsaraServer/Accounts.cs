@@ -2,6 +2,9 @@
 // kept in memory for as long as the program runs.
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Linq;
 
 namespace GarsaraServer
@@ -21,6 +24,9 @@ namespace GarsaraServer
         public const string BadLogin = "Unknown user name or wrong password.";
 
         private readonly Dictionary<string, Account> _accounts = new Dictionary<string, Account>();
+
+        /// <summary>Raised, inside the lock, for every account created through either service, with the creation message.</summary>
+        public event Action<Account, string> Created;
 
         /// <summary>The lock every service call takes while it reads or changes the state.</summary>
         public object Sync { get { return _accounts; } }
@@ -93,17 +99,33 @@ namespace GarsaraServer
             };
             _accounts.Add(Key(name), account);
             message = "Account " + name + " created.";
+            if (Created != null)
+                Created(account, message);
             return account;
         }
 
-        /// <summary>Sets the picture of the account whose credentials are right; null when they are wrong.</summary>
+        /// <summary>
+        /// Sets the picture of the account whose credentials are right, re-encoded as PNG, which every
+        /// client can show (the in-browser one decodes PNG and JPEG only); null when they are wrong.
+        /// </summary>
         public Account SetImage(string userName, string password, byte[] image, out string statusMessage)
         {
             Account account = Check(userName, password);
             statusMessage = account == null ? BadLogin : "Success";
             if (account != null)
-                account.Image = image;
+                account.Image = image == null ? null : ToPng(image);
             return account;
+        }
+
+        private static byte[] ToPng(byte[] image)
+        {
+            using (MemoryStream input = new MemoryStream(image))
+            using (Image picture = Image.FromStream(input))
+            using (MemoryStream output = new MemoryStream())
+            {
+                picture.Save(output, ImageFormat.Png);
+                return output.ToArray();
+            }
         }
 
         /// <summary>Sets the options of the account whose credentials are right; null when they are wrong or missing.</summary>

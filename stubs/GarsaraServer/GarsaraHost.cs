@@ -11,8 +11,9 @@ namespace GarsaraServer
     public class GarsaraHost : IDisposable
     {
         public const string Namespace = "http://tempuri.org/";
-        // Pictures travel base64-encoded inside the SOAP messages.
-        private const int MaxMessageSize = 2 * 1024 * 1024;
+        // Pictures travel base64-encoded inside the SOAP messages, so the quotas are the largest
+        // the binding takes, as in the clients' configurations.
+        private const int MaxMessageSize = int.MaxValue;
 
         private const string ClientAccessPolicy =
             "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n" +

@@ -19,17 +19,15 @@ namespace GarsaraServer
         public ServiceV1(Accounts accounts)
         {
             _accounts = accounts;
+            // Accounts made through V1 or V2 are announced to the V1 users who are logged on.
+            _accounts.Created += (account, message) => Post(Accounts.Notice(MessageTypes.NEW_USER_CREATED, account.UserName, null, message), _online.Keys);
         }
 
         public bool CreateUser(string userName, string password, string secureQ, string secureA, out string message)
         {
             lock (_accounts.Sync)
             {
-                Account account = _accounts.Create(userName, password, secureQ, secureA, out message);
-                if (account == null)
-                    return false;
-                Post(Accounts.Notice(MessageTypes.NEW_USER_CREATED, account.UserName, null, message), _online.Keys);
-                return true;
+                return _accounts.Create(userName, password, secureQ, secureA, out message) != null;
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing.Imaging;
 using System.Linq;
 using BrataRex.GARSARA_Svc;
 using Xunit;
@@ -122,7 +123,8 @@ namespace GARSARA.Tests
             options.DisplayName = "Alice A.";
             options.FontColourG = 120;
             options.IsFontUnderlined = true;
-            byte[] picture = Enumerable.Range(0, 50000).Select(i => (byte)(i * 3)).ToArray();
+            // OptionsView uploads the chosen file's bytes, PNG or JPEG.
+            byte[] picture = Pictures.Make(120, 90, ImageFormat.Png);
 
             Completion.Of<SetUserOptionsCompletedEventArgs>(alice, () => alice.SetUserOptionsAsync("alice", Password, "Lobby", options));
             Completion.Of<SetUserImageCompletedEventArgs>(alice, () => alice.SetUserImageAsync("alice", Password, "Lobby", picture));
@@ -133,7 +135,7 @@ namespace GARSARA.Tests
             Assert.Equal("Alice A.", saved.DisplayName);
             Assert.Equal(120, saved.FontColourG);
             Assert.True(saved.IsFontUnderlined);
-            Assert.Equal(picture, Completion.Of<GetUserImageCompletedEventArgs>(alice, () => alice.GetUserImageAsync("alice", "alice", Password, "alice")).Result);
+            Pictures.AssertPngOf(120, 90, Completion.Of<GetUserImageCompletedEventArgs>(alice, () => alice.GetUserImageAsync("alice", "alice", Password, "alice")).Result);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing.Imaging;
 using System.Linq;
 using FenriTec.GARSARA_Service;
 using Xunit;
@@ -114,15 +115,16 @@ namespace GARSARA.Tests
         }
 
         [Fact]
-        public void Picture_IsSetReadAndCleared()
+        public void Picture_IsSetAsBmpReadAsPngAndCleared()
         {
             ServiceSoapClient alice = LoggedOn("alice");
             ServiceSoapClient bob = LoggedOn("bob");
-            byte[] picture = Enumerable.Range(0, 300000).Select(i => (byte)i).ToArray();
+            // OnlineOptionsWindow uploads BMP bytes: this one is 480 KB.
+            byte[] picture = Pictures.Make(400, 300, ImageFormat.Bmp);
             string status;
 
             alice.SetUserImage("alice", Password, picture);
-            Assert.Equal(picture, bob.GetUserImage("alice", "bob", Password, out status));
+            Pictures.AssertPngOf(400, 300, bob.GetUserImage("alice", "bob", Password, out status));
 
             alice.SetUserImage("alice", Password, null);
             Assert.Null(bob.GetUserImage("alice", "bob", Password, out status));

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing.Imaging;
 using System.Linq;
 using FenriTecV2.GARSARA_Svc;
 using Xunit;
@@ -149,18 +150,38 @@ namespace GARSARA.Tests
         }
 
         [Fact]
-        public void Picture_IsSetAndRead()
+        public void Picture_IsSetAsBmpAndReadAsPng()
         {
             ServiceSoapClient alice = Member("alice", "Lobby");
             ServiceSoapClient bob = Member("bob", "Lobby");
-            byte[] picture = Enumerable.Range(0, 200000).Select(i => (byte)(i * 7)).ToArray();
+            // SetMyDisplayImage uploads BMP bytes.
+            byte[] picture = Pictures.Make(300, 200, ImageFormat.Bmp);
             string status;
 
             Completion.Of<SetUserImageCompletedEventArgs>(alice, () => alice.SetUserImageAsync("alice", Password, "Lobby", picture, picture));
 
             // GARSARALocalEngine reads pictures with the blocking call on a worker thread.
-            Assert.Equal(picture, bob.GetUserImage("alice", "bob", Password, out status));
+            Pictures.AssertPngOf(300, 200, bob.GetUserImage("alice", "bob", Password, out status));
             Assert.Contains(Retrieve(bob, "bob", "Lobby"), m => m.MessageType == MessageTypes.USER_CHANGED_IMAGE && m.SenderLogon == "alice");
+        }
+
+        [Fact]
+        public void CreateAccount_IsAnnouncedToTheV1UsersLoggedOn()
+        {
+            FenriTec.GARSARA_Service.ServiceSoapClient v1 = new FenriTec.GARSARA_Service.ServiceSoapClient(StubService.ClientBinding("FenriTec.exe.config", "GARSARA_Service.ServiceSoap"), _stub.V1);
+            string message;
+            FenriTec.GARSARA_Service.GARSARAMessage[] messages;
+            Assert.True(v1.CreateUser("alice", Password, "Pet?", "Rex", out message), message);
+            Assert.True(v1.UserLogin("alice", Password, Mac, out message), message);
+            ServiceSoapClient dave = NewClient();
+
+            Assert.True(Completion.Of<CreateUserCompletedEventArgs>(dave, () => dave.CreateUserAsync("dave", Password, "Pet?", "Rex")).Result);
+
+            // FenriTec's ReceiveNewUserMessage adds the contact before the new user can write.
+            Assert.True(v1.RetrieveMessages("alice", Password, Mac, out messages, out message), message);
+            FenriTec.GARSARA_Service.GARSARAMessage created = messages.Single();
+            Assert.Equal(FenriTec.GARSARA_Service.MessageTypes.NEW_USER_CREATED, created.MessageType);
+            Assert.Equal("dave", created.SenderLogon);
         }
 
         [Fact]
