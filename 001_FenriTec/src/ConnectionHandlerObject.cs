@@ -130,7 +130,10 @@ namespace FenriTec
 							"to retreive the contact list.\r\n" + "This is a fatal error and GARSARA cannot continue.",
 							"GARSARA Fatal Error", MessageBoxButton.OK, MessageBoxImage.Error);
 						IsConnected = false;
-						Application.Current.Shutdown();
+						// Shutdown runs on the UI thread, which owns the application; bw_RunWorkerCompleted
+						// then starts no threads.
+						dispatcher.Invoke((GenericDelegate)Application.Current.Shutdown);
+						return;
 					}
 					foreach (UserOptions user in retList)
 					{
@@ -382,7 +385,7 @@ namespace FenriTec
 							this.IsConnected = false;
 							MessageBox.Show(DateTime.Now + " Unable to reconnect following a connection error",
 								"GARSARA Fatal Error", MessageBoxButton.OK, MessageBoxImage.Error);
-							Application.Current.Shutdown();
+							dispatcher.Invoke((GenericDelegate)Application.Current.Shutdown);
 						}
 					}
 
@@ -703,6 +706,9 @@ namespace FenriTec
 
 		private void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			// A contact list that could not be loaded has shut the application down.
+			if (!this.IsConnected)
+				return;
 			Thread retreiveThread = new Thread(new ParameterizedThreadStart(RetreiveMessageThreadProc));
 			// Create the message sending thread;
 			Thread sendingThread = new Thread(new ParameterizedThreadStart(SendMessagesThreadProc));
