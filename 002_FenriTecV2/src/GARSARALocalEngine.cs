@@ -474,6 +474,9 @@ namespace FenriTecV2
 
                         tempContactObject.SetLocalFontSettings();
                         ListManager.AddContactObject(tempContactObject);
+                        // Start-up fetched the pictures of the members known then; a new member's
+                        // is fetched now that it is in the list.
+                        GetUserImage(e.Result.UserName);
                     }
                     else if (e.UserState != null && (bool)e.UserState == false)
                     {

@@ -127,6 +127,7 @@ namespace FenriTecV2
         public void ReceiveTextMessage(ContactObject destination, ContactObject sender, GARSARAMessage message)
         {
             destination.StartFlashContact();
+            destination.IncomingViewer.ScrollToEnd();
         }
 
         public void MyContactObjectChanged()

@@ -82,8 +82,7 @@ namespace GARSARA.Tests
             Assert.Equal(1, listed.NetworkMembersCount);
             Assert.True(listed.IsPasswordProtected);
             Assert.False(listed.IsRequesterAMember);
-            // .NET reads the absent list as null; Mono's XmlSerializer makes it an empty list.
-            Assert.Empty(refused.Result ?? new ArrayOfString());
+            Assert.Null(refused.Result);
             Assert.Contains("password", refused.message);
             Assert.Equal(new[] { "alice", "bob" }, joined.Result.OrderBy(n => n));
         }

@@ -398,7 +398,7 @@ namespace FenriTecV2.GARSARA_Svc {
         
         [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=0)]
         [System.Xml.Serialization.XmlArrayItemAttribute("string", IsNullable=false)]
-        public FenriTecV2.GARSARA_Svc.ArrayOfString JoinNetworkResult;
+        public string[] JoinNetworkResult;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Order=1)]
         public string message;
@@ -1759,7 +1759,7 @@ namespace FenriTecV2.GARSARA_Svc {
             return base.Channel.JoinNetwork(request);
         }
         
-        public FenriTecV2.GARSARA_Svc.ArrayOfString JoinNetwork(string userName, string password, string networkName, string networkPassword, string macAddress, out string message) {
+        public string[] JoinNetwork(string userName, string password, string networkName, string networkPassword, string macAddress, out string message) {
             FenriTecV2.GARSARA_Svc.JoinNetworkRequest inValue = new FenriTecV2.GARSARA_Svc.JoinNetworkRequest();
             inValue.Body = new FenriTecV2.GARSARA_Svc.JoinNetworkRequestBody();
             inValue.Body.userName = userName;
@@ -1795,7 +1795,7 @@ namespace FenriTecV2.GARSARA_Svc {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public FenriTecV2.GARSARA_Svc.ArrayOfString EndJoinNetwork(System.IAsyncResult result, out string message) {
+        public string[] EndJoinNetwork(System.IAsyncResult result, out string message) {
             FenriTecV2.GARSARA_Svc.JoinNetworkResponse retVal = ((FenriTecV2.GARSARA_Svc.ServiceSoap)(this)).EndJoinNetwork(result);
             message = retVal.Body.message;
             return retVal.Body.JoinNetworkResult;
@@ -1812,7 +1812,7 @@ namespace FenriTecV2.GARSARA_Svc {
         
         private object[] OnEndJoinNetwork(System.IAsyncResult result) {
             string message = this.GetDefaultValueForInitialization<string>();
-            FenriTecV2.GARSARA_Svc.ArrayOfString retVal = this.EndJoinNetwork(result, out message);
+            string[] retVal = this.EndJoinNetwork(result, out message);
             return new object[] {
                     message,
                     retVal};
@@ -2982,10 +2982,10 @@ namespace FenriTecV2.GARSARA_Svc {
             }
         }
         
-        public FenriTecV2.GARSARA_Svc.ArrayOfString Result {
+        public string[] Result {
             get {
                 base.RaiseExceptionIfNecessary();
-                return ((FenriTecV2.GARSARA_Svc.ArrayOfString)(this.results[1]));
+                return ((string[])(this.results[1]));
             }
         }
     }
