@@ -250,6 +250,10 @@ namespace BrataRex.Views
                         ci.MouseLeftButtonDown += new MouseButtonEventHandler(ci_MouseLeftButtonDown);
                         this._contactList.Children.Add(ci);
                         this._chatControl.Items.Add(ti);
+                        // The member has just joined, so is online; the picture is fetched as the
+                        // contact load does it.
+                        ci.IsOnline = true;
+                        _garsaraSvc.GetUserImageAsync(ci.ContactUsername, _username, _password, ci.ContactUsername);
                     }
 
                     List<ContactInfo> contactList = new List<ContactInfo>();
@@ -802,6 +806,10 @@ namespace BrataRex.Views
                 else
                     this._optionsBtn.Text = "Options";
             }
+            // A click on the tab header selects the options without OnOptionsClick, so the view is
+            // loaded here too, once the user's own options are known.
+            if (this._optionsTab != null && this._optionsTab.IsSelected && this.MyContactInfo != null)
+                this._optionsView.Init(this.MyContactInfo.ContactUserOptions, this, _allFonts, this._myContactImageBrush.ImageSource);
         }
 
         internal void SetUserImage(byte[] imageArr)
