@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Drawing.Imaging;
-using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -13,11 +12,10 @@ namespace GARSARA.Tests
         public static byte[] Make(int width, int height, ImageFormat format)
         {
             using (Bitmap bitmap = new Bitmap(width, height))
-            using (MemoryStream stream = new MemoryStream())
             {
                 bitmap.SetPixel(0, 0, Color.Red);
-                bitmap.Save(stream, format);
-                return stream.ToArray();
+                // The conversion the desktop clients upload through.
+                return FenriTec.HelperFunctions.ImageToByteArray(bitmap, format);
             }
         }
 
@@ -25,7 +23,7 @@ namespace GARSARA.Tests
         public static void AssertPngOf(int width, int height, byte[] data)
         {
             Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47 }, data.Take(4));
-            using (Bitmap bitmap = new Bitmap(new MemoryStream(data)))
+            using (Bitmap bitmap = (Bitmap)FenriTec.HelperFunctions.ByteArrayToImage(data))
             {
                 Assert.Equal(new Size(width, height), bitmap.Size);
                 Assert.Equal(Color.Red.ToArgb(), bitmap.GetPixel(0, 0).ToArgb());
