@@ -294,10 +294,12 @@ namespace FenriTecV2 {
                 OnPropertyChanged("ContactDisplayStatus");
                 OnPropertyChanged("ContactTooltip");
                 OnPropertyChanged("ContactDisplayString");
-                // A non-blank status makes the status marker visible, but nothing here hides it
-                // again. A later blank or null status leaves the marker as it was.
+                // A non-blank status makes the status marker visible, and a blank or null one
+                // hides it.
                 if (value != null && value.Trim() != "") {
                     ContactStatusVisibility = Visibility.Visible;
+                } else {
+                    ContactStatusVisibility = Visibility.Collapsed;
                 }
             }
         }

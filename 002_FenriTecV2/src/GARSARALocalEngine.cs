@@ -191,6 +191,8 @@ namespace FenriTecV2
                 MyPassword = temp[1] as String;
                 _mainWindow.CreateAccountCompleted(e.Result, e.message, MyUsername, MyPassword);
             }
+            else
+                _mainWindow.CreateAccountCompleted(false, e.Error.Message, temp[0] as String, temp[1] as String);
         }
 
         void _garsaraSvc_JoinNetworkCompleted(object sender, GARSARA_Svc.JoinNetworkCompletedEventArgs e)
@@ -540,6 +542,9 @@ namespace FenriTecV2
                 ListManager.AddContactObject(tempContactObject);
 
             }
+            // A failed refresh leaves the list as it was.
+            if (e.Error != null)
+                return;
             foreach (GARSARA_Svc.UserOptions tempOption in e.Result)
             {
                 ContactObject tempContactObject = null;
@@ -671,7 +676,9 @@ namespace FenriTecV2
             Console.WriteLine(System.DateTime.Now.ToString() + " GetAllUserImages");
             BackgroundWorker imageWorker = new BackgroundWorker();
             imageWorker.DoWork += new DoWorkEventHandler(imageWorker_DoWork);
-            imageWorker.RunWorkerAsync(Application.Current.Dispatcher);
+            // The contacts are copied here, on the thread that owns the list, so the worker reads
+            // no list that the UI thread is changing.
+            imageWorker.RunWorkerAsync(new object[] { Application.Current.Dispatcher, ListManager.ContactList.ToArray() });
         }
 
         /// <summary>
@@ -682,21 +689,29 @@ namespace FenriTecV2
         {
             try
             {
-                Dispatcher appDispatcher = e.Argument as Dispatcher;
+                object[] args = e.Argument as object[];
+                Dispatcher appDispatcher = args[0] as Dispatcher;
+                ContactObject[] contacts = args[1] as ContactObject[];
                 String status = "";
                 byte[] imageArr = null;
                 ParameterizedImageDelegate del = new ParameterizedImageDelegate(UpdateUserImage);
                 // lookup the contact in our list and then update the image for that contact
-                for (int i=0; i < ListManager.ContactList.Count; i++)
+                for (int i=0; i < contacts.Length; i++)
                 {
                     // The main conversation is not a user and has no picture.
-                    if (ListManager.ContactList[i].IsMainWindow == true)
+                    if (contacts[i].IsMainWindow == true)
                         continue;
 
-                    Console.WriteLine(System.DateTime.Now + " Getting user image for " + ListManager.ContactList[i].ContactUserName);
-                    imageArr = _garsaraSvc.GetUserImage(ListManager.ContactList[i].ContactUserName, MyUsername, MyPassword, out status);
-                    Console.WriteLine(System.DateTime.Now + " Getting user image for " + ListManager.ContactList[i].ContactUserName + " = " + status);                    appDispatcher.BeginInvoke(del, new object[] { ListManager.ContactList[i], imageArr });
-
+                    // A failed request skips this contact only.
+                    try
+                    {
+                        Console.WriteLine(System.DateTime.Now + " Getting user image for " + contacts[i].ContactUserName);
+                        imageArr = _garsaraSvc.GetUserImage(contacts[i].ContactUserName, MyUsername, MyPassword, out status);
+                        Console.WriteLine(System.DateTime.Now + " Getting user image for " + contacts[i].ContactUserName + " = " + status);
+                        appDispatcher.BeginInvoke(del, new object[] { contacts[i], imageArr });
+                    }
+                    catch
+                    { }
                 }
             }
             catch
