@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Net.NetworkInformation;
 using System.Windows;
@@ -36,8 +37,8 @@ namespace FenriTec
 		// List of the current Contact list items.
 		public ObservableCollection<ContactListItem> ContactListItems { get; set; }
 
-		// Outgoing message Queues;
-		private Queue<GARSARAMessage> _outgoingQ = new Queue<GARSARAMessage>();
+		// Outgoing message Queues; the UI thread adds to it while the sending thread takes from it.
+		private ConcurrentQueue<GARSARAMessage> _outgoingQ = new ConcurrentQueue<GARSARAMessage>();
 
 		// Properties;
 		// User Log On time, This represents the time the user started the GARSARA application. 
@@ -261,11 +262,10 @@ namespace FenriTec
 			// If the application is live and we have messages.
 			while (this.IsConnected)
 			{
-				if (this._outgoingQ.Count > 0)
+				GARSARAMessage message;
+				// Dequeue a message;
+				if (this._outgoingQ.TryDequeue(out message))
 				{
-					// Dequeue a message;
-					GARSARAMessage message = this._outgoingQ.Dequeue();
-
 					// Call the server with the message details. 
 					try
 					{
@@ -447,7 +447,7 @@ namespace FenriTec
 				TabListItem tabListItem = this._parent.FindOpenTab(message.SenderLogon, false, false);
 				if (tabListItem != null)
 				{
-					tabListItem.SetTabData(GetUserOptions(message.SenderLogon), contactListItem.IsContactOnline);
+					tabListItem.SetTabData(GetUserOptions(message.SenderLogon), contactListItem != null && contactListItem.IsContactOnline);
 				}
 			}
 			catch

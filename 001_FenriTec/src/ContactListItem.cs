@@ -67,7 +67,16 @@ namespace FenriTec
             }
         }
 
-        public Visibility DisplayStatusVisiblity { get; set; }
+        private Visibility _displayStatusVisiblity;
+        public Visibility DisplayStatusVisiblity
+        {
+            get { return _displayStatusVisiblity; }
+            set
+            {
+                _displayStatusVisiblity = value;
+                OnPropertyChanged("DisplayStatusVisiblity");
+            }
+        }
         public object ContactData { get; set; }
 
         /// <summary>

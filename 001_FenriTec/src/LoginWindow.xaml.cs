@@ -1,6 +1,8 @@
 using System;
 using System.ComponentModel;
+using System.Security.Cryptography;
 using System.ServiceModel;
+using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
@@ -33,7 +35,13 @@ namespace FenriTec
             // choice.
             if (_rememberChk.IsChecked == true)
             {
-                _passwordTB.Password = Properties.Settings.Default.LastLoginPassword;
+                // The password is kept encrypted for this Windows user. One that cannot be read
+                // back, such as none saved yet, leaves the box empty.
+                try
+                {
+                    _passwordTB.Password = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(Properties.Settings.Default.LastLoginPassword), null, DataProtectionScope.CurrentUser));
+                }
+                catch { }
                 _usernameTb.Text = Properties.Settings.Default.LastLoginName;
             }
         }
@@ -134,7 +142,7 @@ namespace FenriTec
                 if (Properties.Settings.Default.RememberLogin)
                 {
                     Properties.Settings.Default.LastLoginName = _usernameTb.Text;
-                    Properties.Settings.Default.LastLoginPassword = _passwordTB.Password;
+                    Properties.Settings.Default.LastLoginPassword = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(_passwordTB.Password), null, DataProtectionScope.CurrentUser));
                 }
                 else
                 {

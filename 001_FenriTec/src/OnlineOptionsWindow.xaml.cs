@@ -52,7 +52,9 @@ namespace FenriTec
                 // Reset also discards a picture the user picked or cleared, so the fresh download
                 // below is allowed to replace it.
                 _imageChanged = false;
-                _tempOptions = _myCurrentOptions;
+                // Done edits a new object, so the current options stay as they are until the
+                // service has accepted the change; it keeps what the form does not show.
+                _tempOptions = new UserOptions { UserName = _myCurrentOptions.UserName, Email = _myCurrentOptions.Email, FontStyle = _myCurrentOptions.FontStyle, FontStyleInt = _myCurrentOptions.FontStyleInt };
                 _displayNameTB.Text = _myCurrentOptions.DisplayName;
                 _displayStatusTB.Text = _myCurrentOptions.UserStatus;
                 _fontColourR.Value = _myCurrentOptions.FontColourR;
@@ -174,8 +176,8 @@ namespace FenriTec
 
         void bgw_DoWork(object sender, DoWorkEventArgs e)
         {
-            // When the image call is made, its result replaces the options result, so e.Result
-            // holds the outcome of the last call.
+            // When the image call is made, its result is combined with the options result, so
+            // e.Result is true only if every call succeeded.
             try
             {
                 //send new option set to server
@@ -189,12 +191,12 @@ namespace FenriTec
                     if (_currentImage == null)
                     {
                         //remove image entirely
-                        e.Result = _cho.SetUserImage(_cho.CurrentUserName, null);
+                        e.Result = (bool)e.Result & _cho.SetUserImage(_cho.CurrentUserName, null);
                     }
                     else
                     {
                         //change image
-                        e.Result = _cho.SetUserImage(_cho.CurrentUserName, HelperFunctions.ImageToByteArray(_currentImage, System.Drawing.Imaging.ImageFormat.Bmp));
+                        e.Result = (bool)e.Result & _cho.SetUserImage(_cho.CurrentUserName, HelperFunctions.ImageToByteArray(_currentImage, System.Drawing.Imaging.ImageFormat.Bmp));
                     }
                 }
             }
@@ -257,8 +259,8 @@ namespace FenriTec
                 {
                     try
                     {
-                        // Image.FromFile keeps the file open for as long as the image is alive.
-                        Image img = Image.FromFile(fBrowse.FileName);
+                        // Read through a copy of its bytes, so the file is not kept open.
+                        Image img = HelperFunctions.ByteArrayToImage(System.IO.File.ReadAllBytes(fBrowse.FileName));
                         _currentImage = img;
                         // Setting this flag stops a late download from overwriting the choice, and
                         // it makes Done upload the picture.

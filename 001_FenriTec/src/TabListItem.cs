@@ -281,7 +281,8 @@ namespace FenriTec
             messageRun.TextEffects.Add(messageTextEffect);
 
             // A link must sit at the start of the text or follow whitespace, a bracket, a quote or
-            // an angle bracket. The whole match includes that leading character.
+            // an angle bracket. The whole match includes that leading character; group 1 is the
+            // link alone.
             Regex linkParser = new Regex(@"(?:^|[\s\[\]\}\{\(\)\'\""<>])((?:(?:https?|gopher|ftp|file|irc):\/\/|www\.)[a-zA-Z0-9\.\-=;&%\?]+(?:\/?[a-zA-Z0-9\.\-=;_&%\?]*)*)");
             MatchCollection matches = linkParser.Matches(messageRun.Text);
             _para.Inlines.Add(messageRun);
@@ -299,13 +300,12 @@ namespace FenriTec
 
             foreach (Match m in matches)
             {
-                // Trim strips leading whitespace that the pattern consumed before the link.
-                Hyperlink link = new Hyperlink(new Run(m.Value.Trim()));
+                Hyperlink link = new Hyperlink(new Run(m.Groups[1].Value));
                 link.TextEffects = new TextEffectCollection();
                 // Links share the message text's effect and fade in together with it.
                 link.TextEffects.Add(messageTextEffect);
                 link.Click += new RoutedEventHandler(hyperlink_Click);
-                link.Tag = m.Value.Trim();
+                link.Tag = m.Groups[1].Value;
                 _para.Inlines.Add(link);
                 _para.Inlines.Add(new Run("\r\n"));
             }
@@ -316,7 +316,7 @@ namespace FenriTec
             Hyperlink link = sender as Hyperlink;
             try
             {
-                // The tag holds the trimmed link text, and nothing is launched unless it passes
+                // The tag holds the link text, and nothing is launched unless it passes
                 // GetLaunchableLink.
                 string target = GetLaunchableLink(link.Tag.ToString());
                 if (target != null)
