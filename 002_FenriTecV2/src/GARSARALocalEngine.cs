@@ -411,10 +411,9 @@ namespace FenriTecV2
                                 _garsaraSvc.GetUserOptionsAsync(tempMessage.SenderLogon, this.MyUsername, MyPassword, true);
                             }
                             break;
-                        // An unknown message type returns from the handler, so every message after
-                        // it in the same batch is left unprocessed.
+                        // An unknown message type is skipped; the rest of the batch is still applied.
                         default:
-                            return;
+                            break;
                     }
                 }
             }

@@ -1,4 +1,5 @@
 using System;
+using System.IO.IsolatedStorage;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
@@ -64,6 +65,8 @@ namespace BrataRex
                     _mainTab.IsSelected = true;
                 }
             }
+            else if (e.UserState is NetworkInfo)
+                (e.UserState as NetworkInfo).NetworkStatusMessage = "Unable to join network, cannot contact server";
         }
 
         void _garsaraSvc_CreateUserCompleted(object sender, CreateUserCompletedEventArgs e)
@@ -75,6 +78,8 @@ namespace BrataRex
                 if (e.Result)
                     OnLoginClick(sender, null);
             }
+            else
+                _loginView.LoginMessage = "Unable to contact server";
         }
 
         void _garsaraSvc_GetNetworksCompleted(object sender, GetNetworksCompletedEventArgs e)
@@ -89,7 +94,18 @@ namespace BrataRex
                     {
                         SetCookie("garsara_remember_login", "true");
                         SetCookie("garsara_username", _loginView.Username);
-                        SetCookie("garsara_password", _loginView.Password);
+                        // The password is kept in the application's own storage, out of the
+                        // cookies that page scripts read and every request carries.
+                        IsolatedStorageSettings.ApplicationSettings["garsara_password"] = _loginView.Password;
+                        IsolatedStorageSettings.ApplicationSettings.Save();
+                    }
+                    else
+                    {
+                        // Login details remembered before are forgotten.
+                        SetCookie("garsara_remember_login", "false");
+                        SetCookie("garsara_username", "");
+                        IsolatedStorageSettings.ApplicationSettings.Remove("garsara_password");
+                        IsolatedStorageSettings.ApplicationSettings.Save();
                     }
 
                     _loginView.LoginMessage = e.message;
@@ -133,6 +149,8 @@ namespace BrataRex
                     return;
                 }
             }
+            else
+                _loginView.LoginMessage = "Unable to contact server";
         }
 
         void _networksView_LogoffClick(object sender, MouseButtonEventArgs e)
@@ -188,7 +206,9 @@ namespace BrataRex
             {
                 _loginView.RememberLogin = true;
                 _loginView.Username = GetCookie("garsara_username");
-                _loginView.Password = GetCookie("garsara_password");
+                string password;
+                if (IsolatedStorageSettings.ApplicationSettings.TryGetValue("garsara_password", out password))
+                    _loginView.Password = password;
                
             }
            
@@ -221,8 +241,9 @@ namespace BrataRex
         //Sets a cookie with a 7 day expiry
         private void SetCookie(string key, string value)
         {
-            DateTime expiry = DateTime.Now + TimeSpan.FromDays(7);
-            string szCookie = key + "=" + value + 
+            // The "R" format writes GMT without converting, so the time must already be UTC.
+            DateTime expiry = DateTime.UtcNow + TimeSpan.FromDays(7);
+            string szCookie = key + "=" + HttpUtility.UrlEncode(value) + 
                               ";expires=" + expiry.ToString("R");
             HtmlPage.Document.SetProperty("cookie", szCookie);
         }
@@ -237,7 +258,7 @@ namespace BrataRex
                 if(array2.Length == 2)
                 {
                     if (array2[0].ToString().Trim() == key)
-                        return array2[1];
+                        return HttpUtility.UrlDecode(array2[1]);
                 }
             }
             return null;

@@ -154,8 +154,8 @@ namespace BrataRex.Controls
                 //Sniff it for links
                 Regex rx = new Regex(@"(?:^|[\s\[\]\}\{\(\)\'\""<>])((?:(?:https?|gopher|ftp|file|irc):\/\/|www\.)[a-zA-Z0-9\.\-=;&%\?]+(?:\/?[a-zA-Z0-9\.\-=;:'{}><,~`*_#$+&%\?]*)*)");
                 // A match must begin the text or follow whitespace, a bracket, a brace, a quote or
-                // an angle bracket, and m.Value includes that leading character. Trim removes it
-                // only when it is whitespace.
+                // an angle bracket. m.Value includes that leading character; group 1 is the link
+                // alone.
                 MatchCollection matches = rx.Matches(message.Message as string);
                 if (matches.Count > 0)
                 {
@@ -167,11 +167,11 @@ namespace BrataRex.Controls
                     foreach (Match m in matches)
                     {
                         TextBlock linkBlock = new TextBlock();
-                        var link = m.Value.ToLower().Trim();
-                        linkBlock.Text = m.Value.Trim();
+                        var link = m.Groups[1].Value;
+                        linkBlock.Text = link;
 
-                        //If its mising a scheme, add http
-                        if (!link.StartsWith("http") && !link.StartsWith("https") && !link.StartsWith("ftp")) link = "http://" + link;
+                        //If its mising a scheme (a www. link), add http
+                        if (link.StartsWith("www.")) link = "http://" + link;
 
                         linkBlock.Tag = link;
                         linkBlock.FontFamily = new FontFamily("Verdana");

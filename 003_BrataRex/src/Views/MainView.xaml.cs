@@ -222,7 +222,7 @@ namespace BrataRex.Views
                         {
                             ContactInfo ci = this.FindContactInfo(false, e.Result.UserName);
                             TabItem ti = this.FindChatControl(false, e.Result.UserName);
-                            ChatControl control = ti.Content as ChatControl;
+                            ChatControl control = ti != null ? ti.Content as ChatControl : null;
 
                             if (control != null && ci != null)
                             {
@@ -297,7 +297,8 @@ namespace BrataRex.Views
                 }
                 else
                 {
-                    ChatControl cc = (this.FindChatControl(false, username).Content as ChatControl);
+                    TabItem ti = this.FindChatControl(false, username);
+                    ChatControl cc = ti != null ? ti.Content as ChatControl : null;
                     
                     if (cc != null)
                     {
@@ -528,7 +529,7 @@ namespace BrataRex.Views
                                 }
                                 break;
                             default:
-                                return;
+                                break;
                         }
                     }
                 }
@@ -714,6 +715,7 @@ namespace BrataRex.Views
             _garsaraSvc.GetUserImageCompleted -= new EventHandler<GARSARA_Svc.GetUserImageCompletedEventArgs>(_garsaraSvc_GetUserImageCompleted);
             _garsaraSvc.GetUserOptionsCompleted -= new EventHandler<GARSARA_Svc.GetUserOptionsCompletedEventArgs>(_garsaraSvc_GetUserOptionsCompleted);
             _garsaraSvc.GetAllFontsCompleted -= new EventHandler<GARSARA_Svc.GetAllFontsCompletedEventArgs>(_garsaraSvc_GetAllFontsCompleted);
+            _garsaraSvc.SetUserImageCompleted -= new EventHandler<GARSARA_Svc.SetUserImageCompletedEventArgs>(_garsaraSvc_SetUserImageCompleted);
         }
 
         #endregion
