@@ -90,6 +90,8 @@ namespace BrataRex
                 if (e.Result != null)
                 {
                     
+                    // A password that an earlier build kept in a cookie is emptied.
+                    SetCookie("garsara_password", "");
                     if (_loginView.RememberLogin)
                     {
                         SetCookie("garsara_remember_login", "true");
