@@ -108,24 +108,24 @@ namespace FenriTec
 				{
 					dispatcher.Invoke((GenericDelegate)ClearListItems);
 					UserOptions[] retList = new UserOptions[] { };
-					bool gotServer = false;
+					bool serverFailed = false;
 					int attempts = 1;
-					int maxTimeout = 5;
+					int maxAttempts = 5;
 					do
 					{
 						try
 						{
 							retList = _garsaraSvc.GetAllUserOptions(this.CurrentUserName, this.CurrentPassword, out _lastServerMessage);
-							gotServer = false;
+							serverFailed = false;
 						}
 						catch
 						{
-							gotServer = true;
+							serverFailed = true;
 							attempts++;
 							Thread.Sleep(500);
 						}
-					} while (gotServer && attempts < maxTimeout);
-					if (gotServer)
+					} while (serverFailed && attempts < maxAttempts);
+					if (serverFailed)
 					{
 						MessageBox.Show("There was an error contacting the server\r\n" +
 							"to retreive the contact list.\r\n" + "This is a fatal error and GARSARA cannot continue.",
@@ -486,7 +486,7 @@ namespace FenriTec
 					if (foundContact == false)
 					{
 						this.OnlineUsers.Add(message.SenderLogon);
-						if (this._parent.Visibility == Visibility.Hidden && (bool)Properties.Settings.Default.PopupContactOnline)
+						if (this._parent.Visibility == Visibility.Hidden && Properties.Settings.Default.PopupContactOnline)
 							if (contactListItem != null)
 								this._parent.TrayIcon.ShowBalloonTip(1500, "User joining at " + DateTime.Now + ":",
 									HelperFunctions.GetIntroString(contactListItem.ContactData as UserOptions),
@@ -609,7 +609,7 @@ namespace FenriTec
 			lmi = new LocalMessageItem(currentTime, docContent, senderFontColour, senderName, isWarning, Colors.DarkGray.ToString())
 			{
 				SenderFontFamily =  new FontFamily(senderToUse.UserFontFace), 
-				SenderFontSize= (double)senderToUse.FontSize, 
+				SenderFontSize= senderToUse.FontSize, 
 				SenderFontStyle = HelperFunctions.GetFontStyle(senderToUse.FontStyleInt), 
 				SenderFontWeight = HelperFunctions.GetFontWeight(senderToUse.FontStyleInt) 
 			};

@@ -14,7 +14,7 @@ namespace FenriTec
     {
         public static Color GetNewColour(System.Drawing.Color colour)
         {
-            return Color.FromRgb((byte)colour.R, (byte)colour.G, (byte)colour.B);
+            return Color.FromRgb(colour.R, colour.G, colour.B);
         }
 
         /// <summary>

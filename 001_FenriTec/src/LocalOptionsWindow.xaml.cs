@@ -16,7 +16,6 @@ namespace FenriTec
         public LocalOptionsWindow()
         {
             InitializeComponent();
-            bool trans = FenriTec.Properties.Settings.Default.IsFancyEffectsEnabled;
         }
         private void _doneBtn_MouseDown(object sender, MouseButtonEventArgs e)
         {

@@ -229,11 +229,11 @@ namespace FenriTec
             messageTextEffect.PositionStart = 0;
             messageTextEffect.PositionCount = Int32.MaxValue;
 
-            String systemText1 = "";
+            String systemText = "";
 
             if (Properties.Settings.Default.DisplayDateTimeStamp)
             {
-                systemText1 += "<" + message.MessageDate.ToString() + "> ";
+                systemText += "<" + message.MessageDate.ToString() + "> ";
             }
 
             if (Properties.Settings.Default.DisplayMessageTimeDelay)
@@ -244,21 +244,21 @@ namespace FenriTec
                 DateTime localTime = DateTime.Now;
                 DateTime serverTime = localTime - cho.ServerTimeOffset;
                 TimeSpan timeDif = message.MessageDate - serverTime;
-                systemText1 += " (" + (int)(timeDif.TotalMilliseconds) + "ms) ";
+                systemText += " (" + (int)(timeDif.TotalMilliseconds) + "ms) ";
             }
 
-            systemText1 += HelperFunctions.GetIntroString(senderOptions) + " says:";
+            systemText += HelperFunctions.GetIntroString(senderOptions) + " says:";
 
 
-            Run systemRun1 = new Run(systemText1 + "\r\n");
-            systemRun1.FontFamily = Properties.Settings.Default.SystemFontFamily;
-            systemRun1.FontSize = Properties.Settings.Default.SystemFontSize;
-            if (Properties.Settings.Default.IsSystemFontBold) { systemRun1.FontWeight = FontWeights.Bold; }
-            if (Properties.Settings.Default.IsSystemFontItalics) { systemRun1.FontStyle = FontStyles.Italic; }
-            if (Properties.Settings.Default.IsSystemFontUnderlined) { systemRun1.TextDecorations = TextDecorations.Underline; }
-            systemRun1.TextEffects = new TextEffectCollection();
-            systemRun1.TextEffects.Add(systemTextEffect);
-            _para.Inlines.Add(systemRun1);
+            Run systemRun = new Run(systemText + "\r\n");
+            systemRun.FontFamily = Properties.Settings.Default.SystemFontFamily;
+            systemRun.FontSize = Properties.Settings.Default.SystemFontSize;
+            if (Properties.Settings.Default.IsSystemFontBold) { systemRun.FontWeight = FontWeights.Bold; }
+            if (Properties.Settings.Default.IsSystemFontItalics) { systemRun.FontStyle = FontStyles.Italic; }
+            if (Properties.Settings.Default.IsSystemFontUnderlined) { systemRun.TextDecorations = TextDecorations.Underline; }
+            systemRun.TextEffects = new TextEffectCollection();
+            systemRun.TextEffects.Add(systemTextEffect);
+            _para.Inlines.Add(systemRun);
 
             Run messageRun = new Run(message.MessageText + "\r\n");
             // A sender with no font family falls back to Arial.
