@@ -57,7 +57,7 @@ namespace FenriTecV2 {
         string _contactDisplayName;
         string _contactDisplayStatus;
         string _contactUserName;
-        string _contactHighlighColour;
+        string _contactHighlightColour;
         Visibility _hasMessagesVisibility = Visibility.Collapsed;
         ScrollViewer _incomingViewer = new ScrollViewer();
 
@@ -160,9 +160,9 @@ namespace FenriTecV2 {
 
         ///Sets the toolbar background colour
         public string ContactHighlightColour {
-            get { return _contactHighlighColour; }
+            get { return _contactHighlightColour; }
             set {
-                _contactHighlighColour = value;
+                _contactHighlightColour = value;
                 OnPropertyChanged("ContactHighlightColour");
             }
         }
@@ -251,11 +251,11 @@ namespace FenriTecV2 {
         public string ContactTooltip{
             get{
                 if (!IsMainWindow){
-                    string y = HelperFunctions.GetCLToolTip(_contactUserOptions);
+                    string toolTip = HelperFunctions.GetCLToolTip(_contactUserOptions);
                     // The offline notice is left out for the local user and for online contacts,
                     // so only offline remote contacts get the extra line.
-                    string o = ContactIsOnline || this.ContactIsMe ? "" : " \r\n" + this.ContactDisplayName + " is offline, messages sent will be received when " + this.ContactDisplayName + " comes online";
-                    return y + o;
+                    string offlineNotice = ContactIsOnline || this.ContactIsMe ? "" : " \r\n" + this.ContactDisplayName + " is offline, messages sent will be received when " + this.ContactDisplayName + " comes online";
+                    return toolTip + offlineNotice;
                 }else
                     return "Main Conversation window\r\nGroup messages are displayed here";
             }

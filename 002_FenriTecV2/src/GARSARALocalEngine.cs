@@ -59,7 +59,7 @@ namespace FenriTecV2
         /// <summary>
         /// Local time minus server time at login.
         /// </summary>
-        public TimeSpan ServerTimeOffest { get; private set; }
+        public TimeSpan ServerTimeOffset { get; private set; }
 
         public bool ShutDownInProgress { get; private set; }
 
@@ -184,7 +184,6 @@ namespace FenriTecV2
             // The state array is the one built in CreateAccount: username, password and MAC
             // address in that order.
             object[] temp = e.UserState as object[];
-            this.IsBusy = false;
             if (e.Error == null)
             {
                 MyUsername = temp[0] as String;
@@ -282,14 +281,14 @@ namespace FenriTecV2
                 // LogonTime is server time, and the offset is local minus server. With a local
                 // clock of 10:00:05 and a server time of 10:00:00, the offset is +5 s.
                 // ValidateMessage compares message stamps against this LogonTime.
-                this.ServerTimeOffest = DateTime.Now - this.LogonTime;
+                this.ServerTimeOffset = DateTime.Now - this.LogonTime;
             }
             else
             {
                 // If the server time cannot be read, the local clock is used with a zero offset,
                 // so message filtering falls back to local time.
                 this.LogonTime = DateTime.Now;
-                this.ServerTimeOffest = TimeSpan.FromSeconds(0);
+                this.ServerTimeOffset = TimeSpan.FromSeconds(0);
             }
         }
 
@@ -312,8 +311,7 @@ namespace FenriTecV2
         void _garsaraSvc_SetUserImageCompleted(object sender, GARSARA_Svc.SetUserImageCompletedEventArgs e)
         {
             this.IsBusy = false;
-            // Equivalent to Error == null.
-            if (e.Error is Exception == false)
+            if (e.Error == null)
             {
                 // SetMyDisplayImage passes a null state when clearing the picture and the sent
                 // bytes when setting one, so null here means the image was removed.
@@ -366,49 +364,48 @@ namespace FenriTecV2
 
                 foreach (GARSARA_Svc.GARSARAMessage message in e.messages)
                 {
-                    GARSARA_Svc.GARSARAMessage tempMessage = message as GARSARA_Svc.GARSARAMessage;
-                    switch (tempMessage.MessageType)
+                    switch (message.MessageType)
                     {
                         case GARSARA_Svc.MessageTypes.GLOBAL_MESSAGE:
                         case GARSARA_Svc.MessageTypes.PRIVATE_MESSAGE:
-                            ReceiveTextMessage(tempMessage);
+                            ReceiveTextMessage(message);
                             break;
                         case GARSARA_Svc.MessageTypes.USER_LOGON:
                             // Presence and profile notices stamped before LogonTime are dropped.
                             // Text messages are not filtered this way.
-                            if (ValidateMessage(tempMessage))
+                            if (ValidateMessage(message))
                             {
-                                ReceiveUserLogonMessage(tempMessage);
+                                ReceiveUserLogonMessage(message);
                             }
                             break;
                         case GARSARA_Svc.MessageTypes.USER_LEAVING:
-                            if (ValidateMessage(tempMessage))
+                            if (ValidateMessage(message))
                             {
-                                ReceiveUserLogoffMessage(tempMessage);
+                                ReceiveUserLogoffMessage(message);
                             }
                             break;
                         case GARSARA_Svc.MessageTypes.USER_CHANGED_INFO:
-                            if (ValidateMessage(tempMessage))
+                            if (ValidateMessage(message))
                             {
                                 // The user's own option changes are skipped here, because
                                 // SetUserOptionsCompleted already applied them locally.
-                                if (HelperFunctions.AreStringsEqual(tempMessage.SenderLogon, MyUsername) == false)
-                                    _garsaraSvc.GetUserOptionsAsync(tempMessage.SenderLogon, this.MyUsername, MyPassword);
+                                if (HelperFunctions.AreStringsEqual(message.SenderLogon, MyUsername) == false)
+                                    _garsaraSvc.GetUserOptionsAsync(message.SenderLogon, this.MyUsername, MyPassword);
                             }
                             break;
                         case GARSARA_Svc.MessageTypes.USER_CHANGED_IMAGE:
-                            if (ValidateMessage(tempMessage))
+                            if (ValidateMessage(message))
                             {
-                                if (HelperFunctions.AreStringsEqual(tempMessage.SenderLogon, MyUsername) == false)
-                                    GetUserImage(tempMessage.SenderLogon);
+                                if (HelperFunctions.AreStringsEqual(message.SenderLogon, MyUsername) == false)
+                                    GetUserImage(message.SenderLogon);
                             }
                             break;
                         case GARSARA_Svc.MessageTypes.USER_JOINED_NETWORK:
-                            if (ValidateMessage(tempMessage))
+                            if (ValidateMessage(message))
                             {
                                 // The true state makes GetUserOptionsCompleted create a contact
                                 // for a user who is not yet in the list.
-                                _garsaraSvc.GetUserOptionsAsync(tempMessage.SenderLogon, this.MyUsername, MyPassword, true);
+                                _garsaraSvc.GetUserOptionsAsync(message.SenderLogon, this.MyUsername, MyPassword, true);
                             }
                             break;
                         // An unknown message type is skipped; the rest of the batch is still applied.
@@ -835,9 +832,9 @@ namespace FenriTecV2
                 // setup our array objects
                 string fullStr = message.Message as String;
                 string[] delimiter = { "~!~@delim@~!~" };
-                string email_regex = @"(?:^|[\s\[\]\}\{\(\)\'\""<>])((?:(?:https?|gopher|ftp|file|irc):\/\/|www\.)[a-zA-Z0-9\.\-=;&%\?]+(?:\/?[a-zA-Z0-9\.\-=;:'{}><,~`*_#$+&%\?]*)*)";
-                Regex matchEmailPattern = new Regex(email_regex);
-                MatchCollection matchList = matchEmailPattern.Matches(fullStr);
+                string linkRegex = @"(?:^|[\s\[\]\}\{\(\)\'\""<>])((?:(?:https?|gopher|ftp|file|irc):\/\/|www\.)[a-zA-Z0-9\.\-=;&%\?]+(?:\/?[a-zA-Z0-9\.\-=;:'{}><,~`*_#$+&%\?]*)*)";
+                Regex matchLinkPattern = new Regex(linkRegex);
+                MatchCollection matchList = matchLinkPattern.Matches(fullStr);
                 foreach (Match item in matchList)
                 {
                     fullStr = fullStr.Replace(item.Value, delimiter[0]);
@@ -959,7 +956,7 @@ namespace FenriTecV2
                 Paragraph tempMessage = new Paragraph();
 
                 // setup our colour variables depending upon our owner and recepients preferences
-                SolidColorBrush redBrush = new SolidColorBrush(System.Windows.Media.Color.FromRgb(
+                SolidColorBrush systemBrush = new SolidColorBrush(System.Windows.Media.Color.FromRgb(
                     (byte)Properties.Settings.Default.SystemFontColorR,
                     (byte)Properties.Settings.Default.SystemFontColorG,
                     (byte)Properties.Settings.Default.SystemFontColorB));
@@ -991,7 +988,7 @@ namespace FenriTecV2
                     tempNewText.FontStyle = FontStyles.Italic;
                 if (Properties.Settings.Default.IsSystemFontUnderlined)
                     tempNewText.TextDecorations = TextDecorations.Underline;
-                tempNewText.Foreground = redBrush;
+                tempNewText.Foreground = systemBrush;
 
                 // add to document
                 tempMessage.Inlines.Add(tempNewText);
@@ -999,9 +996,9 @@ namespace FenriTecV2
                 // setup our array objects
                 string fullStr = message.Message as String;
                 string[] delimiter = { "~!~@delim@~!~" };
-                string email_regex = @"(?:^|[\s\[\]\}\{\(\)\'\""<>])((?:(?:https?|gopher|ftp|file|irc):\/\/|www\.)[a-zA-Z0-9\.\-=;&%\?]+(?:\/?[a-zA-Z0-9\.\-=;:'{}><,~`*_#$+&%\?]*)*)";
-                Regex matchEmailPattern = new Regex(email_regex);
-                MatchCollection matchList = matchEmailPattern.Matches(fullStr);
+                string linkRegex = @"(?:^|[\s\[\]\}\{\(\)\'\""<>])((?:(?:https?|gopher|ftp|file|irc):\/\/|www\.)[a-zA-Z0-9\.\-=;&%\?]+(?:\/?[a-zA-Z0-9\.\-=;:'{}><,~`*_#$+&%\?]*)*)";
+                Regex matchLinkPattern = new Regex(linkRegex);
+                MatchCollection matchList = matchLinkPattern.Matches(fullStr);
                 foreach (Match item in matchList)
                 {
                     fullStr = fullStr.Replace(item.Value, delimiter[0]);

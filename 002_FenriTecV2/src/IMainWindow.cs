@@ -20,7 +20,7 @@ namespace FenriTecV2
 
         void ContactChangedOnlineStatus(ContactObject co);
 
-        void MessageRetrievalCompleted(GARSARAMessage[] garsaRaMessage, bool success, string statusMessage);
+        void MessageRetrievalCompleted(GARSARAMessage[] messages, bool success, string statusMessage);
 
         /// <summary>
         /// Exceptions go here rather than through the completion callbacks.
@@ -33,7 +33,7 @@ namespace FenriTecV2
 
         void MyDisplayImageChanged();
 
-        void ShowAndSelect(ContactObject _destination);
+        void ShowAndSelect(ContactObject destination);
 
         void StartupCompleted(bool success);
 

@@ -101,7 +101,7 @@ namespace FenriTecV2
         /// A failed poll (no messages and no status) means the connection was lost: log on and join
         /// the network again.
         /// </summary>
-        public void MessageRetrievalCompleted(GARSARAMessage[] garsaRaMessage, bool success, string statusMessage)
+        public void MessageRetrievalCompleted(GARSARAMessage[] messages, bool success, string statusMessage)
         {
             if (success)
             {
@@ -141,9 +141,9 @@ namespace FenriTecV2
             _myImageHost.Content = _engine.MyContactObject.ContactDisplayImage;
         }
 
-        public void ShowAndSelect(ContactObject _destination)
+        public void ShowAndSelect(ContactObject destination)
         {
-            _engine.ListManager.SetSelectedContact(_engine.AllContacts.IndexOf(_destination));
+            _engine.ListManager.SetSelectedContact(_engine.AllContacts.IndexOf(destination));
         }
 
         public void StartupCompleted(bool success)

@@ -30,7 +30,7 @@ namespace FenriTecV2
         #region private properties
 
         private string _networkName;
-        private string _networDescription;
+        private string _networkDescription;
         private bool _isPasswordProtected;
         private int _networkMembersCount;
         private string _networkCreator;
@@ -40,7 +40,7 @@ namespace FenriTecV2
         private string _enterButtonText;
         private string _networkColour;
         private string _networkStatusMessage;
-        private Visibility _networkStatusVisibilit;
+        private Visibility _networkStatusVisibility;
         private string _networkPassword;
 
 
@@ -50,10 +50,10 @@ namespace FenriTecV2
 
         public Visibility NetworkStatusVisibility
         {
-            get { return _networkStatusVisibilit; }
+            get { return _networkStatusVisibility; }
             set
             {
-                _networkStatusVisibilit = value;
+                _networkStatusVisibility = value;
                 OnPropertyChanged("NetworkStatusVisibility");
             }
         }
@@ -210,10 +210,10 @@ namespace FenriTecV2
 
         public string NetworkDescription
         {
-            get { return _networDescription; }
+            get { return _networkDescription; }
             set
             {
-                _networDescription = value;
+                _networkDescription = value;
                 OnPropertyChanged("NetworkDescription");
             }
         }
