@@ -120,20 +120,19 @@ namespace BrataRex
                         ni.NetworkCreator = networkInfo.NetworkCreatedBy;
                         ni.NetworkMemberCount = networkInfo.NetworkMembersCount;
 
-                        Visibility vis;
                         if( networkInfo.IsRequesterAMember || !networkInfo.IsPasswordProtected) //If requester is member or has no password (allow direct access)
                         {
-                            ni.NetworkPasswordVisibility = ni.NetworkPasswordPromptVisibility = vis = Visibility.Collapsed;
+                            ni.NetworkPasswordVisibility = ni.NetworkPasswordPromptVisibility = Visibility.Collapsed;
                             ni.NetworkColour = Color.FromArgb(255, 0, 255, 100); // pale green
                         }
                         else if (!networkInfo.IsRequesterAMember && !networkInfo.IsPasswordProtected)
                         {
-                            ni.NetworkPasswordVisibility = ni.NetworkPasswordPromptVisibility = vis = Visibility.Collapsed;
+                            ni.NetworkPasswordVisibility = ni.NetworkPasswordPromptVisibility = Visibility.Collapsed;
                             ni.NetworkColour = Colors.Yellow;
                         }
                         else // network is password prompted
                         {
-                            ni.NetworkPasswordVisibility = ni.NetworkPasswordPromptVisibility = vis = Visibility.Visible;
+                            ni.NetworkPasswordVisibility = ni.NetworkPasswordPromptVisibility = Visibility.Visible;
                             ni.NetworkColour = Colors.Red;
                         }
 
@@ -253,14 +252,14 @@ namespace BrataRex
         private String GetCookie(string key)
         {
             string buffer = HtmlPage.Document.Cookies;
-            string[] array1 = buffer.Split(new char[] { ';' });
-            foreach (string s in array1)
+            string[] cookies = buffer.Split(new char[] { ';' });
+            foreach (string s in cookies)
             {
-                string[] array2 = s.Split(new char[] { '=' });
-                if(array2.Length == 2)
+                string[] pair = s.Split(new char[] { '=' });
+                if(pair.Length == 2)
                 {
-                    if (array2[0].ToString().Trim() == key)
-                        return HttpUtility.UrlDecode(array2[1]);
+                    if (pair[0].Trim() == key)
+                        return HttpUtility.UrlDecode(pair[1]);
                 }
             }
             return null;

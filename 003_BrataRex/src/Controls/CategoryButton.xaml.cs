@@ -77,14 +77,14 @@ namespace BrataRex.Controls
             this._animLeave.Begin();
         }
 
-        private bool m_TakeSearchResultsOutOfCategory = false;
+        private bool _openInNewWindow = false;
         /// <summary>
         /// The flag is only stored here.
         /// </summary>
         public bool OpenInNewWindow
         {
-            get { return m_TakeSearchResultsOutOfCategory; }
-            set { m_TakeSearchResultsOutOfCategory = value; }
+            get { return _openInNewWindow; }
+            set { _openInNewWindow = value; }
         }
 
         private void UserControl_Loaded(object sender, RoutedEventArgs e)

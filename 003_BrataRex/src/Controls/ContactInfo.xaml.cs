@@ -84,8 +84,7 @@ namespace BrataRex.Controls
                     _hasNewMessage = value;
                     if (_hasNewMessage)
                     {
-                        Color updateClr = Colors.Orange;
-                        _highlightColour.Color = updateClr;
+                        _highlightColour.Color = Colors.Orange;
                       
                     }
                 }
@@ -103,8 +102,7 @@ namespace BrataRex.Controls
                 _isSelected = value;
                 if (_isSelected)
                 {
-                    Color updateClr = Colors.Yellow;
-                    _highlightColour.Color = updateClr;
+                    _highlightColour.Color = Colors.Yellow;
                     _backgroundColour.Color = _contactColour;
                     _hasNewMessage = false;
                 }

@@ -604,12 +604,12 @@ namespace BrataRex.Views
                 (ti.Content as ChatControl).RecieveMessage(ci, message, false);
                 // The flag goes on the entry tied to the tab: for global messages the shared chat
                 // entry, and for own private messages the receiver's entry.
-                ContactInfo infoOfMessageSender = ti.Tag as ContactInfo;
-                infoOfMessageSender.HasNewMessage = true;
+                ContactInfo tabContactInfo = ti.Tag as ContactInfo;
+                tabContactInfo.HasNewMessage = true;
                 // Layout is refreshed first, so ScrollIntoView works with current positions.
                 _contactScroller.UpdateLayout();
-                if (!infoOfMessageSender.IsSelected)
-                    _contactScroller.ScrollIntoView(infoOfMessageSender);
+                if (!tabContactInfo.IsSelected)
+                    _contactScroller.ScrollIntoView(tabContactInfo);
                 
                 CheckForUnreadMessages();
             }
