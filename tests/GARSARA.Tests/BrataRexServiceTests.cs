@@ -7,9 +7,9 @@ using Xunit;
 namespace GARSARA.Tests
 {
     /// <summary>
-    /// The jobs of BrataRex, through its Silverlight-generated proxy (compiled for net48) with the
-    /// binding of its ServiceReferences.ClientConfig, called the way MasterPage and MainView call
-    /// it.
+    /// What BrataRex does with the V2 service, through its Silverlight-generated proxy (compiled
+    /// for net48) with the binding of its ServiceReferences.ClientConfig, called the way
+    /// MasterPage and MainView call it.
     /// </summary>
     public sealed class BrataRexServiceTests : IDisposable
     {

@@ -7,8 +7,8 @@ using Xunit;
 namespace GARSARA.Tests
 {
     /// <summary>
-    /// The V1 jobs of FenriTec, through its own service proxy with the binding of its app.config,
-    /// called the way ConnectionHandlerObject calls it.
+    /// What FenriTec does with the V1 service, through its own service proxy with the binding of
+    /// its app.config, called the way ConnectionHandlerObject calls it.
     /// </summary>
     public sealed class FenriTecServiceTests : IDisposable
     {

@@ -7,8 +7,8 @@ using Xunit;
 namespace GARSARA.Tests
 {
     /// <summary>
-    /// The V2 jobs of FenriTecV2, through its own service proxy with the binding of its app.config,
-    /// with the *Async calls and Completed events GARSARALocalEngine uses.
+    /// What FenriTecV2 does with the V2 service, through its own service proxy with the binding of
+    /// its app.config, with the *Async calls and Completed events GARSARALocalEngine uses.
     /// </summary>
     public sealed class FenriTecV2ServiceTests : IDisposable
     {
